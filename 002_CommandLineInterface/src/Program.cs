@@ -51,18 +51,18 @@ namespace CommandLineInterface
         }
 
         /// <summary>
-        /// CodeBase is a file URI, so the directory part is still URI-shaped and Uri.LocalPath
-        /// turns it into a local path.
+        /// CodeBase is a file URI: Uri.LocalPath turns it into a local path first, and the
+        /// directory is taken from that path.
         /// </summary>
         private static string GetCliInstallDirectory()
         {
             var name = System.Reflection.Assembly.GetExecutingAssembly().GetName();
             var codeBase = name.CodeBase;
 
-            var directoryName = System.IO.Path.GetDirectoryName(codeBase);
+            var uri = new Uri(codeBase);
+            var directoryName = System.IO.Path.GetDirectoryName(uri.LocalPath);
             if (directoryName == null) throw new InvalidOperationException();
-            var uri = new Uri(directoryName);
-            return uri.LocalPath;
+            return directoryName;
         }
     }
 }
