@@ -62,19 +62,18 @@ namespace AndroidStudio {
         /// run configuration, debugger type, service kind, sync failure, renderer and IDE brand
         /// below follow the same pattern.
         /// </summary>
-        private global::AndroidStudio.AndroidStudioEvent.Types.EventCategory category_ = global::AndroidStudio.AndroidStudioEvent.Types.EventCategory.CategoryUnknown;
+        private global::AndroidStudio.AndroidStudioEvent.Types.EventCategory category_ = global::AndroidStudio.AndroidStudioEvent.Types.EventCategory.NoEventCategory;
 
         /// <summary>Field number for the "kind" field.</summary>
         public const int KindFieldNumber = 2;
-        private global::AndroidStudio.AndroidStudioEvent.Types.EventKind kind_ = global::AndroidStudio.AndroidStudioEvent.Types.EventKind.KindUnknown;
+        private global::AndroidStudio.AndroidStudioEvent.Types.EventKind kind_ = global::AndroidStudio.AndroidStudioEvent.Types.EventKind.UnknownEventKind;
 
         /// <summary>Field number for the "studio_session_id" field.</summary>
         public const int StudioSessionIdFieldNumber = 3;
         /// <summary>
-        /// Text fields start as an empty string, not null. Reading an unset one therefore needs no
-        /// null check.
+        /// Text fields start unset (null); their getters return the empty default.
         /// </summary>
-        private string studioSessionId_ = "";
+        private string studioSessionId_;
 
         /// <summary>Field number for the "product_details" field.</summary>
         public const int ProductDetailsFieldNumber = 4;
@@ -86,7 +85,7 @@ namespace AndroidStudio {
 
         /// <summary>Field number for the "monitor_type" field.</summary>
         public const int MonitorTypeFieldNumber = 5;
-        private global::AndroidStudio.AndroidStudioEvent.Types.MonitorType monitorType_ = global::AndroidStudio.AndroidStudioEvent.Types.MonitorType.UnknownMonitor;
+        private global::AndroidStudio.AndroidStudioEvent.Types.MonitorType monitorType_ = global::AndroidStudio.AndroidStudioEvent.Types.MonitorType.UnknownMonitorType;
 
         /// <summary>Field number for the "monitor_paused" field.</summary>
         public const int MonitorPausedFieldNumber = 6;
@@ -98,11 +97,11 @@ namespace AndroidStudio {
 
         /// <summary>Field number for the "profiler_capture_type" field.</summary>
         public const int ProfilerCaptureTypeFieldNumber = 7;
-        private global::AndroidStudio.AndroidStudioEvent.Types.ProfilerCaptureType profilerCaptureType_ = global::AndroidStudio.AndroidStudioEvent.Types.ProfilerCaptureType.UnknownCapture;
+        private global::AndroidStudio.AndroidStudioEvent.Types.ProfilerCaptureType profilerCaptureType_ = global::AndroidStudio.AndroidStudioEvent.Types.ProfilerCaptureType.UnknownProfilerCaptureType;
 
         /// <summary>Field number for the "cloud_testing_error_message" field.</summary>
         public const int CloudTestingErrorMessageFieldNumber = 8;
-        private string cloudTestingErrorMessage_ = "";
+        private string cloudTestingErrorMessage_;
 
         /// <summary>Field number for the "cloud_testing_loaded_screenshots_count" field.</summary>
         public const int CloudTestingLoadedScreenshotsCountFieldNumber = 9;
@@ -110,11 +109,11 @@ namespace AndroidStudio {
 
         /// <summary>Field number for the "run_configuration_type" field.</summary>
         public const int RunConfigurationTypeFieldNumber = 10;
-        private global::AndroidStudio.AndroidStudioEvent.Types.RunConfigurationType runConfigurationType_ = global::AndroidStudio.AndroidStudioEvent.Types.RunConfigurationType.RunConfigurationTypeUnknown;
+        private global::AndroidStudio.AndroidStudioEvent.Types.RunConfigurationType runConfigurationType_ = global::AndroidStudio.AndroidStudioEvent.Types.RunConfigurationType.UnknownRunConfigurationType;
 
         /// <summary>Field number for the "debugger_type" field.</summary>
         public const int DebuggerTypeFieldNumber = 11;
-        private global::AndroidStudio.AndroidStudioEvent.Types.DebuggerType debuggerType_ = global::AndroidStudio.AndroidStudioEvent.Types.DebuggerType.UnknownDebugger;
+        private global::AndroidStudio.AndroidStudioEvent.Types.DebuggerType debuggerType_ = global::AndroidStudio.AndroidStudioEvent.Types.DebuggerType.UnknownDebuggerType;
 
         /// <summary>Field number for the "device_info" field.</summary>
         public const int DeviceInfoFieldNumber = 12;
@@ -122,31 +121,27 @@ namespace AndroidStudio {
 
         /// <summary>Field number for the "lldb_session_failure_message" field.</summary>
         public const int LldbSessionFailureMessageFieldNumber = 13;
-        private string lldbSessionFailureMessage_ = "";
+        private string lldbSessionFailureMessage_;
 
         /// <summary>Field number for the "developer_service_kind" field.</summary>
         public const int DeveloperServiceKindFieldNumber = 14;
-        private global::AndroidStudio.AndroidStudioEvent.Types.DeveloperServiceKind developerServiceKind_ = global::AndroidStudio.AndroidStudioEvent.Types.DeveloperServiceKind.DevServiceUnknown;
+        private global::AndroidStudio.AndroidStudioEvent.Types.DeveloperServiceKind developerServiceKind_ = global::AndroidStudio.AndroidStudioEvent.Types.DeveloperServiceKind.UnknownDeveloperServiceKind;
 
         /// <summary>Field number for the "gradle_version" field.</summary>
         public const int GradleVersionFieldNumber = 15;
-        private string gradleVersion_ = "";
+        private string gradleVersion_;
 
         /// <summary>Field number for the "gradle_sync_failure" field.</summary>
         public const int GradleSyncFailureFieldNumber = 16;
-        /// <summary>
-        /// Its default member is named Unknown, without the prefix that most enum defaults in this
-        /// class carry. Match on the exact member name when testing for the unset value.
-        /// </summary>
-        private global::AndroidStudio.AndroidStudioEvent.Types.GradleSyncFailure gradleSyncFailure_ = global::AndroidStudio.AndroidStudioEvent.Types.GradleSyncFailure.Unknown;
+        private global::AndroidStudio.AndroidStudioEvent.Types.GradleSyncFailure gradleSyncFailure_ = global::AndroidStudio.AndroidStudioEvent.Types.GradleSyncFailure.UnknownGradleFailure;
 
         /// <summary>Field number for the "gradle_missing_signature" field.</summary>
         public const int GradleMissingSignatureFieldNumber = 17;
-        private string gradleMissingSignature_ = "";
+        private string gradleMissingSignature_;
 
         /// <summary>Field number for the "template_renderer" field.</summary>
         public const int TemplateRendererFieldNumber = 18;
-        private global::AndroidStudio.AndroidStudioEvent.Types.TemplateRenderer templateRenderer_ = global::AndroidStudio.AndroidStudioEvent.Types.TemplateRenderer.UnknownRenderer;
+        private global::AndroidStudio.AndroidStudioEvent.Types.TemplateRenderer templateRenderer_ = global::AndroidStudio.AndroidStudioEvent.Types.TemplateRenderer.UnknownTemplateRenderer;
 
         /// <summary>Field number for the "studio_crash" field.</summary>
         public const int StudioCrashFieldNumber = 19;
@@ -204,7 +199,7 @@ namespace AndroidStudio {
         /// <summary>
         /// Singular form. The repeated project_ids field (140) is independent of it.
         /// </summary>
-        private string projectId_ = "";
+        private string projectId_;
 
         /// <summary>Field number for the "gfx_tracing_details" field.</summary>
         public const int GfxTracingDetailsFieldNumber = 32;
@@ -337,7 +332,7 @@ namespace AndroidStudio {
         /// <summary>
         /// Singular form. The repeated raw_project_ids field (139) is independent of it.
         /// </summary>
-        private string rawProjectId_ = "";
+        private string rawProjectId_;
 
         /// <summary>Field number for the "intellij_indexing_stats" field.</summary>
         public const int IntellijIndexingStatsFieldNumber = 62;

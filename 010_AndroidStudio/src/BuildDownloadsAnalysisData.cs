@@ -63,9 +63,9 @@ namespace AndroidStudio {
         /// The field is readonly and has no setter, so it is never null. Callers add, remove or
         /// clear entries in place.
         /// </summary>
-        private readonly pb::RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats> repositories_ = new pb::RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats>();
+        private readonly RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats> repositories_ = new RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats>();
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public pb::RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats> Repositories {
+        public RepeatedField<global::AndroidStudio.BuildDownloadsAnalysisData.Types.RepositoryStats> Repositories {
           get { return repositories_; }
         }
     

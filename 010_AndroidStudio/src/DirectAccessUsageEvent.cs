@@ -35,7 +35,7 @@ public sealed class DirectAccessUsageEvent : pb::IMessage<DirectAccessUsageEvent
   public static pbr::MessageDescriptor Descriptor {
     // This index into the descriptor's message list must match this message's position in the
     // reflection class. Otherwise reflection and JSON formatting describe the wrong type.
-    get { return global::StudioStatsReflection.Descriptor.MessageTypes[286]; }
+    get { return global::AndroidStudio.StudioStatsReflection.Descriptor.MessageTypes[286]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
