@@ -130,9 +130,9 @@ namespace Google.GameTools {
       baseOptions.Add("-Dprofiler.task.based.ux=false");
 
       var extensionOptions = Package.GetGlobalService(typeof(AgdeService)) as AgdeService;
-      // useLegacyAdb is true only when UseAdbLib is Off. The two branches set the three ddmlib
+      // useLegacyAdb is true only when UseAdbLib is No. The two branches set the three ddmlib
       // migration flags to opposite values.
-      bool useLegacyAdb = extensionOptions.GetExtensionOptions().UseAdbLib == UseAdbLib.Off;
+      bool useLegacyAdb = extensionOptions.GetExtensionOptions().UseAdbLib == UseAdbLib.No;
       _logger.Info($"Launching game tools with useAdbLib={useLegacyAdb}");
       if (useLegacyAdb) {
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.clientmanager=true");
@@ -232,7 +232,7 @@ namespace Google.GameTools {
       _gameToolsProcess = ProcessWrapper.Create(
           javaExe,
           $"{GetGameToolsParameters(gameToolsDirectory)} -jar \"{gameToolsJar}\" game-tools --mode SERVER --port {port}",
-          envPath: new Dictionary<string, string> { { "ANDROID_SDK_ROOT", androidSdk } },
+          env: new Dictionary<string, string> { { "ANDROID_SDK_ROOT", androidSdk } },
           workingDirectory: gameToolsDirectory);
 
       // Creating the channel does not connect, so it is fine that the server is not listening yet.

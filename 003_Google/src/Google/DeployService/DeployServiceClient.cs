@@ -224,7 +224,7 @@ namespace Google.DeployService
                     byteCount);
             }
 
-            if (response.ExitStatus != ApkInstaller.Types.IwExit.Success)
+            if (response.ExitStatus != (int)ApkInstaller.Types.IwExit.Success)
             {
                 var builder = new System.Text.StringBuilder();
                 // Without an error log the exception message is empty.

@@ -61,7 +61,7 @@ namespace Google.DeployService
                 if (agdeService == null)
                     throw new DeployServiceException("Failed to read Android Game Development Extension options");
 
-                bool useAdbLib = agdeService.GetExtensionOptions().UseAdbLib == UseAdbLib.UseAdbLib_BlueClient;
+                bool useAdbLib = agdeService.GetExtensionOptions().UseAdbLib == UseAdbLib.Yes;
                 // Leaves the UI thread again once the options are read, so the launch below does
                 // not run on it.
                 await TaskScheduler.Default;
