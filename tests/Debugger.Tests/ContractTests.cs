@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Debugger.Common;
+using Debugger.SbProcessRpc;
+using Debugger.SbSectionRpc;
+using Google.Protobuf;
+using Grpc.Core;
+using Xunit;
+
+namespace Debugger.Tests
+{
+    public class ContractTests
+    {
+        /// <summary>A section service over regenerated messages: the load address is the target's id plus the section's.</summary>
+        private class Sections : SbSectionRpcService.SbSectionRpcServiceBase
+        {
+            public override Task<GetLoadAddressResponse> GetLoadAddress(GetLoadAddressRequest request, ServerCallContext context) =>
+                Task.FromResult(new GetLoadAddressResponse { LoadAddress = (ulong)(request.Target.Id * 0x1000 + request.Section.Id) });
+
+            public override Task<GetFileAddressResponse> GetFileAddress(GetFileAddressRequest request, ServerCallContext context) =>
+                Task.FromResult(new GetFileAddressResponse { FileAddress = (ulong)request.Section.Id << 4 });
+        }
+
+        /// <summary>A process service over messages written here: threads 100, 101, 102.</summary>
+        private class Process : SbProcessRpcService.SbProcessRpcServiceBase
+        {
+            public override Task<GetNumThreadsResponse> GetNumThreads(GetNumThreadsRequest request, ServerCallContext context) =>
+                Task.FromResult(new GetNumThreadsResponse { NumberThreads = request.Process.Id == 7 ? 3 : 0 });
+
+            public override Task<GetThreadAtIndexResponse> GetThreadAtIndex(GetThreadAtIndexRequest request, ServerCallContext context) =>
+                Task.FromResult(new GetThreadAtIndexResponse { Thread = new GrpcSbThread { Id = 100 + request.Index } });
+        }
+
+        private static T Call<T>(ServerServiceDefinition service, Func<Channel, T> call)
+        {
+            var server = new Server { Services = { service }, Ports = { new ServerPort("localhost", 0, ServerCredentials.Insecure) } };
+            server.Start();
+            var channel = new Channel("localhost", server.Ports.Single().BoundPort, ChannelCredentials.Insecure);
+            try
+            {
+                return call(channel);
+            }
+            finally
+            {
+                channel.ShutdownAsync().Wait();
+                server.ShutdownAsync().Wait();
+            }
+        }
+
+        [Fact]
+        public void RegeneratedServiceAnswersThroughGeneratedClient()
+        {
+            var (load, file) = Call(SbSectionRpcService.BindService(new Sections()), channel =>
+            {
+                var client = new SbSectionRpcService.SbSectionRpcServiceClient(channel);
+                var section = new GrpcSbSection { Id = 5 };
+                return (client.GetLoadAddress(new GetLoadAddressRequest { Section = section, Target = new GrpcSbTarget { Id = 2 } }).LoadAddress,
+                        client.GetFileAddress(new GetFileAddressRequest { Section = section }).FileAddress);
+            });
+            Assert.Equal(0x2005UL, load);
+            Assert.Equal(0x50UL, file);
+        }
+
+        [Fact]
+        public void WrittenServiceAnswersThroughGeneratedClient()
+        {
+            var (count, thread, error) = Call(SbProcessRpcService.BindService(new Process()), channel =>
+            {
+                var client = new SbProcessRpcService.SbProcessRpcServiceClient(channel);
+                var process = new GrpcSbProcess { Id = 7 };
+                var unserved = Assert.Throws<RpcException>(() => client.Kill(new KillRequest { Process = process }));
+                return (client.GetNumThreads(new GetNumThreadsRequest { Process = process }).NumberThreads,
+                        client.GetThreadAtIndex(new GetThreadAtIndexRequest { Process = process, Index = 2 }).Thread.Id,
+                        unserved.StatusCode);
+            });
+            Assert.Equal(3, count);
+            Assert.Equal(102, thread);
+            Assert.Equal(StatusCode.Unimplemented, error);
+        }
+
+        [Fact]
+        public void EveryMessageClassIsTheOneAtItsDescriptorIndex()
+        {
+            var messages = typeof(GrpcSbTarget).Assembly.GetTypes()
+                .Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract).ToList();
+            Assert.NotEmpty(messages);
+            foreach (var type in messages)
+            {
+                var descriptor = (Google.Protobuf.Reflection.MessageDescriptor)type.GetProperty("Descriptor").GetValue(null);
+                Assert.True(type == descriptor.ClrType, $"{type.FullName} is described as {descriptor.FullName}");
+                Assert.Equal(type.Name, descriptor.Name);
+            }
+        }
+    }
+}
