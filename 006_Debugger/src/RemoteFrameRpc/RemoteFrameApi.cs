@@ -57,46 +57,46 @@ namespace Debugger.RemoteFrameRpc {
             "cmFtZSJCChFHZXRUaHJlYWRSZXNwb25zZRItCgZ0aHJlYWQYASABKAsyHS5E",
             "ZWJ1Z2dlci5Db21tb24uR3JwY1NiVGhyZWFkIlwKGUV2YWx1YXRlRXhwcmVz",
             "c2lvblJlcXVlc3QSKwoFZnJhbWUYASABKAsyHC5EZWJ1Z2dlci5Db21tb24u",
-            "R3JwY1NiRnJhbWUSEgoKZXhwcmVzc2lvbhgCIAEoCSJKChpFdmFsdWF0ZUV4",
-            "cHJlc3Npb25SZXNwb25zZRIsCgZyZXN1bHQYASABKAsyHC5EZWJ1Z2dlci5D",
-            "b21tb24uR3JwY1NiVmFsdWUiSwocR2V0UGh5c2ljYWxTdGFja1JhbmdlUmVx",
-            "dWVzdBIrCgVmcmFtZRgBIAEoCzIcLkRlYnVnZ2VyLkNvbW1vbi5HcnBjU2JG",
-            "cmFtZSJWCh1HZXRQaHlzaWNhbFN0YWNrUmFuZ2VSZXNwb25zZRI1CgpzdGFj",
-            "a1JhbmdlGAEgASgLMiEuRGVidWdnZXIuQ29tbW9uLkdycGNBZGRyZXNzUmFu",
-            "Z2UiTQoOR2V0SW5mb1JlcXVlc3QSKwoFZnJhbWUYASABKAsyHC5EZWJ1Z2dl",
-            "ci5Db21tb24uR3JwY1NiRnJhbWUSDgoGZmllbGRzGAIgASgNIj8KD0dldElu",
-            "Zm9SZXNwb25zZRIsCgRpbmZvGAEgASgLMh4uRGVidWdnZXIuQ29tbW9uLkdy",
-            "cGNGcmFtZUluZm8y0woKFVJlbW90ZUZyYW1lUnBjU2VydmljZRJbCgZEZWxl",
-            "dGUSJi5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5EZWxldGVSZXF1ZXN0Gicu",
-            "RGVidWdnZXIuUmVtb3RlRnJhbWVScGMuRGVsZXRlUmVzcG9uc2UiABJqCgtH",
-            "ZXRGdW5jdGlvbhIrLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldEZ1bmN0",
-            "aW9uUmVxdWVzdBosLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldEZ1bmN0",
-            "aW9uUmVzcG9uc2UiABJkCglHZXRTeW1ib2wSKS5EZWJ1Z2dlci5SZW1vdGVG",
-            "cmFtZVJwYy5HZXRTeW1ib2xSZXF1ZXN0GiouRGVidWdnZXIuUmVtb3RlRnJh",
-            "bWVScGMuR2V0U3ltYm9sUmVzcG9uc2UiABJtCgxHZXRWYXJpYWJsZXMSLC5E",
-            "ZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRWYXJpYWJsZXNSZXF1ZXN0Gi0u",
-            "RGVidWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0VmFyaWFibGVzUmVzcG9uc2Ui",
-            "ABKOAQoXR2V0VmFsdWVGb3JWYXJpYWJsZVBhdGgSNy5EZWJ1Z2dlci5SZW1v",
-            "dGVGcmFtZVJwYy5HZXRWYWx1ZUZvclZhcmlhYmxlUGF0aFJlcXVlc3QaOC5E",
-            "ZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRWYWx1ZUZvclZhcmlhYmxlUGF0",
-            "aFJlc3BvbnNlIgASZAoJRmluZFZhbHVlEikuRGVidWdnZXIuUmVtb3RlRnJh",
-            "bWVScGMuRmluZFZhbHVlUmVxdWVzdBoqLkRlYnVnZ2VyLlJlbW90ZUZyYW1l",
-            "UnBjLkZpbmRWYWx1ZVJlc3BvbnNlIgASbQoMR2V0UmVnaXN0ZXJzEiwuRGVi",
-            "dWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0UmVnaXN0ZXJzUmVxdWVzdBotLkRl",
-            "YnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldFJlZ2lzdGVyc1Jlc3BvbnNlIgAS",
-            "ZAoJR2V0TW9kdWxlEikuRGVidWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0TW9k",
-            "dWxlUmVxdWVzdBoqLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldE1vZHVs",
-            "ZVJlc3BvbnNlIgASZAoJR2V0VGhyZWFkEikuRGVidWdnZXIuUmVtb3RlRnJh",
-            "bWVScGMuR2V0VGhyZWFkUmVxdWVzdBoqLkRlYnVnZ2VyLlJlbW90ZUZyYW1l",
-            "UnBjLkdldFRocmVhZFJlc3BvbnNlIgASfwoSRXZhbHVhdGVFeHByZXNzaW9u",
-            "EjIuRGVidWdnZXIuUmVtb3RlRnJhbWVScGMuRXZhbHVhdGVFeHByZXNzaW9u",
-            "UmVxdWVzdBozLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkV2YWx1YXRlRXhw",
-            "cmVzc2lvblJlc3BvbnNlIgASiAEKFUdldFBoeXNpY2FsU3RhY2tSYW5nZRI1",
-            "LkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldFBoeXNpY2FsU3RhY2tSYW5n",
-            "ZVJlcXVlc3QaNi5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRQaHlzaWNh",
-            "bFN0YWNrUmFuZ2VSZXNwb25zZSIAEl4KB0dldEluZm8SJy5EZWJ1Z2dlci5S",
-            "ZW1vdGVGcmFtZVJwYy5HZXRJbmZvUmVxdWVzdBooLkRlYnVnZ2VyLlJlbW90",
-            "ZUZyYW1lUnBjLkdldEluZm9SZXNwb25zZSIAYgZwcm90bzM="));
+            "R3JwY1NiRnJhbWUSEgoKZXhwcmVzc2lvbhgCIAEoCSJUChpFdmFsdWF0ZUV4",
+            "cHJlc3Npb25SZXNwb25zZRI2ChBleHByZXNzaW9uUmVzdWx0GAEgASgLMhwu",
+            "RGVidWdnZXIuQ29tbW9uLkdycGNTYlZhbHVlIksKHEdldFBoeXNpY2FsU3Rh",
+            "Y2tSYW5nZVJlcXVlc3QSKwoFZnJhbWUYASABKAsyHC5EZWJ1Z2dlci5Db21t",
+            "b24uR3JwY1NiRnJhbWUiVgodR2V0UGh5c2ljYWxTdGFja1JhbmdlUmVzcG9u",
+            "c2USNQoKc3RhY2tSYW5nZRgBIAEoCzIhLkRlYnVnZ2VyLkNvbW1vbi5HcnBj",
+            "QWRkcmVzc1JhbmdlIk0KDkdldEluZm9SZXF1ZXN0EisKBWZyYW1lGAEgASgL",
+            "MhwuRGVidWdnZXIuQ29tbW9uLkdycGNTYkZyYW1lEg4KBmZpZWxkcxgCIAEo",
+            "DSI/Cg9HZXRJbmZvUmVzcG9uc2USLAoEaW5mbxgBIAEoCzIeLkRlYnVnZ2Vy",
+            "LkNvbW1vbi5HcnBjRnJhbWVJbmZvMtMKChVSZW1vdGVGcmFtZVJwY1NlcnZp",
+            "Y2USWwoGRGVsZXRlEiYuRGVidWdnZXIuUmVtb3RlRnJhbWVScGMuRGVsZXRl",
+            "UmVxdWVzdBonLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkRlbGV0ZVJlc3Bv",
+            "bnNlIgASagoLR2V0RnVuY3Rpb24SKy5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJw",
+            "Yy5HZXRGdW5jdGlvblJlcXVlc3QaLC5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJw",
+            "Yy5HZXRGdW5jdGlvblJlc3BvbnNlIgASZAoJR2V0U3ltYm9sEikuRGVidWdn",
+            "ZXIuUmVtb3RlRnJhbWVScGMuR2V0U3ltYm9sUmVxdWVzdBoqLkRlYnVnZ2Vy",
+            "LlJlbW90ZUZyYW1lUnBjLkdldFN5bWJvbFJlc3BvbnNlIgASbQoMR2V0VmFy",
+            "aWFibGVzEiwuRGVidWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0VmFyaWFibGVz",
+            "UmVxdWVzdBotLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldFZhcmlhYmxl",
+            "c1Jlc3BvbnNlIgASjgEKF0dldFZhbHVlRm9yVmFyaWFibGVQYXRoEjcuRGVi",
+            "dWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0VmFsdWVGb3JWYXJpYWJsZVBhdGhS",
+            "ZXF1ZXN0GjguRGVidWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0VmFsdWVGb3JW",
+            "YXJpYWJsZVBhdGhSZXNwb25zZSIAEmQKCUZpbmRWYWx1ZRIpLkRlYnVnZ2Vy",
+            "LlJlbW90ZUZyYW1lUnBjLkZpbmRWYWx1ZVJlcXVlc3QaKi5EZWJ1Z2dlci5S",
+            "ZW1vdGVGcmFtZVJwYy5GaW5kVmFsdWVSZXNwb25zZSIAEm0KDEdldFJlZ2lz",
+            "dGVycxIsLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkdldFJlZ2lzdGVyc1Jl",
+            "cXVlc3QaLS5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRSZWdpc3RlcnNS",
+            "ZXNwb25zZSIAEmQKCUdldE1vZHVsZRIpLkRlYnVnZ2VyLlJlbW90ZUZyYW1l",
+            "UnBjLkdldE1vZHVsZVJlcXVlc3QaKi5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJw",
+            "Yy5HZXRNb2R1bGVSZXNwb25zZSIAEmQKCUdldFRocmVhZBIpLkRlYnVnZ2Vy",
+            "LlJlbW90ZUZyYW1lUnBjLkdldFRocmVhZFJlcXVlc3QaKi5EZWJ1Z2dlci5S",
+            "ZW1vdGVGcmFtZVJwYy5HZXRUaHJlYWRSZXNwb25zZSIAEn8KEkV2YWx1YXRl",
+            "RXhwcmVzc2lvbhIyLkRlYnVnZ2VyLlJlbW90ZUZyYW1lUnBjLkV2YWx1YXRl",
+            "RXhwcmVzc2lvblJlcXVlc3QaMy5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5F",
+            "dmFsdWF0ZUV4cHJlc3Npb25SZXNwb25zZSIAEogBChVHZXRQaHlzaWNhbFN0",
+            "YWNrUmFuZ2USNS5EZWJ1Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRQaHlzaWNh",
+            "bFN0YWNrUmFuZ2VSZXF1ZXN0GjYuRGVidWdnZXIuUmVtb3RlRnJhbWVScGMu",
+            "R2V0UGh5c2ljYWxTdGFja1JhbmdlUmVzcG9uc2UiABJeCgdHZXRJbmZvEicu",
+            "RGVidWdnZXIuUmVtb3RlRnJhbWVScGMuR2V0SW5mb1JlcXVlc3QaKC5EZWJ1",
+            "Z2dlci5SZW1vdGVGcmFtZVJwYy5HZXRJbmZvUmVzcG9uc2UiAGIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Debugger.Common.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
@@ -119,7 +119,7 @@ namespace Debugger.RemoteFrameRpc {
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.GetThreadRequest), global::Debugger.RemoteFrameRpc.GetThreadRequest.Parser, new[]{ "Frame" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.GetThreadResponse), global::Debugger.RemoteFrameRpc.GetThreadResponse.Parser, new[]{ "Thread" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.EvaluateExpressionRequest), global::Debugger.RemoteFrameRpc.EvaluateExpressionRequest.Parser, new[]{ "Frame", "Expression" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.EvaluateExpressionResponse), global::Debugger.RemoteFrameRpc.EvaluateExpressionResponse.Parser, new[]{ "Result" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.EvaluateExpressionResponse), global::Debugger.RemoteFrameRpc.EvaluateExpressionResponse.Parser, new[]{ "ExpressionResult" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.GetPhysicalStackRangeRequest), global::Debugger.RemoteFrameRpc.GetPhysicalStackRangeRequest.Parser, new[]{ "Frame" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.GetPhysicalStackRangeResponse), global::Debugger.RemoteFrameRpc.GetPhysicalStackRangeResponse.Parser, new[]{ "StackRange" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteFrameRpc.GetInfoRequest), global::Debugger.RemoteFrameRpc.GetInfoRequest.Parser, new[]{ "Frame", "Fields" }, null, null, null, null),
@@ -4156,7 +4156,7 @@ namespace Debugger.RemoteFrameRpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public EvaluateExpressionResponse(EvaluateExpressionResponse other) : this() {
-      result_ = other.result_ != null ? other.result_.Clone() : null;
+      expressionResult_ = other.expressionResult_ != null ? other.expressionResult_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -4166,15 +4166,15 @@ namespace Debugger.RemoteFrameRpc {
       return new EvaluateExpressionResponse(this);
     }
 
-    /// <summary>Field number for the "result" field.</summary>
-    public const int ResultFieldNumber = 1;
-    private global::Debugger.Common.GrpcSbValue result_;
+    /// <summary>Field number for the "expressionResult" field.</summary>
+    public const int ExpressionResultFieldNumber = 1;
+    private global::Debugger.Common.GrpcSbValue expressionResult_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Debugger.Common.GrpcSbValue Result {
-      get { return result_; }
+    public global::Debugger.Common.GrpcSbValue ExpressionResult {
+      get { return expressionResult_; }
       set {
-        result_ = value;
+        expressionResult_ = value;
       }
     }
 
@@ -4193,7 +4193,7 @@ namespace Debugger.RemoteFrameRpc {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (!object.Equals(Result, other.Result)) return false;
+      if (!object.Equals(ExpressionResult, other.ExpressionResult)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -4201,7 +4201,7 @@ namespace Debugger.RemoteFrameRpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (result_ != null) hash ^= Result.GetHashCode();
+      if (expressionResult_ != null) hash ^= ExpressionResult.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -4220,9 +4220,9 @@ namespace Debugger.RemoteFrameRpc {
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
     #else
-      if (result_ != null) {
+      if (expressionResult_ != null) {
         output.WriteRawTag(10);
-        output.WriteMessage(Result);
+        output.WriteMessage(ExpressionResult);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -4234,9 +4234,9 @@ namespace Debugger.RemoteFrameRpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (result_ != null) {
+      if (expressionResult_ != null) {
         output.WriteRawTag(10);
-        output.WriteMessage(Result);
+        output.WriteMessage(ExpressionResult);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
@@ -4248,8 +4248,8 @@ namespace Debugger.RemoteFrameRpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (result_ != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Result);
+      if (expressionResult_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ExpressionResult);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -4263,11 +4263,11 @@ namespace Debugger.RemoteFrameRpc {
       if (other == null) {
         return;
       }
-      if (other.result_ != null) {
-        if (result_ == null) {
-          Result = new global::Debugger.Common.GrpcSbValue();
+      if (other.expressionResult_ != null) {
+        if (expressionResult_ == null) {
+          ExpressionResult = new global::Debugger.Common.GrpcSbValue();
         }
-        Result.MergeFrom(other.Result);
+        ExpressionResult.MergeFrom(other.ExpressionResult);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -4285,10 +4285,10 @@ namespace Debugger.RemoteFrameRpc {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 10: {
-            if (result_ == null) {
-              Result = new global::Debugger.Common.GrpcSbValue();
+            if (expressionResult_ == null) {
+              ExpressionResult = new global::Debugger.Common.GrpcSbValue();
             }
-            input.ReadMessage(Result);
+            input.ReadMessage(ExpressionResult);
             break;
           }
         }
@@ -4307,10 +4307,10 @@ namespace Debugger.RemoteFrameRpc {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 10: {
-            if (result_ == null) {
-              Result = new global::Debugger.Common.GrpcSbValue();
+            if (expressionResult_ == null) {
+              ExpressionResult = new global::Debugger.Common.GrpcSbValue();
             }
-            input.ReadMessage(Result);
+            input.ReadMessage(ExpressionResult);
             break;
           }
         }

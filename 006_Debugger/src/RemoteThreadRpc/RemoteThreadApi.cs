@@ -64,61 +64,61 @@ namespace Debugger.RemoteThreadRpc {
             "ZXRQcm9jZXNzUmVxdWVzdBItCgZ0aHJlYWQYASABKAsyHS5EZWJ1Z2dlci5D",
             "b21tb24uR3JwY1NiVGhyZWFkIkUKEkdldFByb2Nlc3NSZXNwb25zZRIvCgdw",
             "cm9jZXNzGAEgASgLMh4uRGVidWdnZXIuQ29tbW9uLkdycGNTYlByb2Nlc3Mi",
-            "YgoRSnVtcFRvTGluZVJlcXVlc3QSLQoGdGhyZWFkGAEgASgLMh0uRGVidWdn",
-            "ZXIuQ29tbW9uLkdycGNTYlRocmVhZBIQCghmaWxlUGF0aBgCIAEoCRIMCgRs",
-            "aW5lGAMgASgNIkEKEkp1bXBUb0xpbmVSZXNwb25zZRIrCgVlcnJvchgBIAEo",
-            "CzIcLkRlYnVnZ2VyLkNvbW1vbi5HcnBjU2JFcnJvciJ/ChhHZXRGcmFtZXNX",
-            "aXRoSW5mb1JlcXVlc3QSLQoGdGhyZWFkGAEgASgLMh0uRGVidWdnZXIuQ29t",
-            "bW9uLkdycGNTYlRocmVhZBIOCgZmaWVsZHMYAiABKA0SEgoKc3RhcnRJbmRl",
-            "eBgDIAEoDRIQCghtYXhDb3VudBgEIAEoDSLiAQoZR2V0RnJhbWVzV2l0aElu",
-            "Zm9SZXNwb25zZRJZCg5mcmFtZXNXaXRoSW5mbxgBIAMoCzJBLkRlYnVnZ2Vy",
-            "LlJlbW90ZVRocmVhZFJwYy5HZXRGcmFtZXNXaXRoSW5mb1Jlc3BvbnNlLkZy",
-            "YW1lV2l0aEluZm8aagoNRnJhbWVXaXRoSW5mbxIrCgVmcmFtZRgBIAEoCzIc",
-            "LkRlYnVnZ2VyLkNvbW1vbi5HcnBjU2JGcmFtZRIsCgRpbmZvGAIgASgLMh4u",
-            "RGVidWdnZXIuQ29tbW9uLkdycGNGcmFtZUluZm8iPgoNRGVsZXRlUmVxdWVz",
-            "dBItCgZ0aHJlYWQYASABKAsyHS5EZWJ1Z2dlci5Db21tb24uR3JwY1NiVGhy",
-            "ZWFkIhAKDkRlbGV0ZVJlc3BvbnNlMrAOChZSZW1vdGVUaHJlYWRScGNTZXJ2",
-            "aWNlEmAKB0dldE5hbWUSKC5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0",
-            "TmFtZVJlcXVlc3QaKS5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0TmFt",
-            "ZVJlc3BvbnNlIgASbAoLR2V0VGhyZWFkSWQSLC5EZWJ1Z2dlci5SZW1vdGVU",
-            "aHJlYWRScGMuR2V0VGhyZWFkSWRSZXF1ZXN0Gi0uRGVidWdnZXIuUmVtb3Rl",
-            "VGhyZWFkUnBjLkdldFRocmVhZElkUmVzcG9uc2UiABJmCglHZXRTdGF0dXMS",
-            "Ki5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0U3RhdHVzUmVxdWVzdBor",
-            "LkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdGF0dXNSZXNwb25zZSIA",
-            "EmMKCFN0ZXBJbnRvEikuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLlN0ZXBJ",
-            "bnRvUmVxdWVzdBoqLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5TdGVwSW50",
-            "b1Jlc3BvbnNlIgASYwoIU3RlcE92ZXISKS5EZWJ1Z2dlci5SZW1vdGVUaHJl",
-            "YWRScGMuU3RlcE92ZXJSZXF1ZXN0GiouRGVidWdnZXIuUmVtb3RlVGhyZWFk",
-            "UnBjLlN0ZXBPdmVyUmVzcG9uc2UiABJgCgdTdGVwT3V0EiguRGVidWdnZXIu",
-            "UmVtb3RlVGhyZWFkUnBjLlN0ZXBPdXRSZXF1ZXN0GikuRGVidWdnZXIuUmVt",
-            "b3RlVGhyZWFkUnBjLlN0ZXBPdXRSZXNwb25zZSIAEngKD1N0ZXBJbnN0cnVj",
-            "dGlvbhIwLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5TdGVwSW5zdHJ1Y3Rp",
-            "b25SZXF1ZXN0GjEuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLlN0ZXBJbnN0",
-            "cnVjdGlvblJlc3BvbnNlIgAScgoNR2V0U3RvcFJlYXNvbhIuLkRlYnVnZ2Vy",
-            "LlJlbW90ZVRocmVhZFJwYy5HZXRTdG9wUmVhc29uUmVxdWVzdBovLkRlYnVn",
-            "Z2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdG9wUmVhc29uUmVzcG9uc2UiABKT",
-            "AQoYR2V0U3RvcFJlYXNvbkRhdGFBdEluZGV4EjkuRGVidWdnZXIuUmVtb3Rl",
-            "VGhyZWFkUnBjLkdldFN0b3BSZWFzb25EYXRhQXRJbmRleFJlcXVlc3QaOi5E",
-            "ZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0U3RvcFJlYXNvbkRhdGFBdElu",
-            "ZGV4UmVzcG9uc2UiABKNAQoWR2V0U3RvcFJlYXNvbkRhdGFDb3VudBI3LkRl",
-            "YnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdG9wUmVhc29uRGF0YUNvdW50",
-            "UmVxdWVzdBo4LkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdG9wUmVh",
-            "c29uRGF0YUNvdW50UmVzcG9uc2UiABJvCgxHZXROdW1GcmFtZXMSLS5EZWJ1",
-            "Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0TnVtRnJhbWVzUmVxdWVzdBouLkRl",
-            "YnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXROdW1GcmFtZXNSZXNwb25zZSIA",
-            "EngKD0dldEZyYW1lQXRJbmRleBIwLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJw",
-            "Yy5HZXRGcmFtZUF0SW5kZXhSZXF1ZXN0GjEuRGVidWdnZXIuUmVtb3RlVGhy",
-            "ZWFkUnBjLkdldEZyYW1lQXRJbmRleFJlc3BvbnNlIgASaQoKR2V0UHJvY2Vz",
-            "cxIrLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRQcm9jZXNzUmVxdWVz",
-            "dBosLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRQcm9jZXNzUmVzcG9u",
-            "c2UiABJpCgpKdW1wVG9MaW5lEisuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBj",
-            "Lkp1bXBUb0xpbmVSZXF1ZXN0GiwuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBj",
-            "Lkp1bXBUb0xpbmVSZXNwb25zZSIAEn4KEUdldEZyYW1lc1dpdGhJbmZvEjIu",
-            "RGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldEZyYW1lc1dpdGhJbmZvUmVx",
-            "dWVzdBozLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRGcmFtZXNXaXRo",
-            "SW5mb1Jlc3BvbnNlIgASXQoGRGVsZXRlEicuRGVidWdnZXIuUmVtb3RlVGhy",
-            "ZWFkUnBjLkRlbGV0ZVJlcXVlc3QaKC5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRS",
-            "cGMuRGVsZXRlUmVzcG9uc2UiAGIGcHJvdG8z"));
+            "XgoRSnVtcFRvTGluZVJlcXVlc3QSLQoGdGhyZWFkGAEgASgLMh0uRGVidWdn",
+            "ZXIuQ29tbW9uLkdycGNTYlRocmVhZBIMCgRmaWxlGAIgASgJEgwKBGxpbmUY",
+            "AyABKA0iQQoSSnVtcFRvTGluZVJlc3BvbnNlEisKBWVycm9yGAEgASgLMhwu",
+            "RGVidWdnZXIuQ29tbW9uLkdycGNTYkVycm9yIn8KGEdldEZyYW1lc1dpdGhJ",
+            "bmZvUmVxdWVzdBItCgZ0aHJlYWQYASABKAsyHS5EZWJ1Z2dlci5Db21tb24u",
+            "R3JwY1NiVGhyZWFkEg4KBmZpZWxkcxgCIAEoDRISCgpzdGFydEluZGV4GAMg",
+            "ASgNEhAKCG1heENvdW50GAQgASgNIuIBChlHZXRGcmFtZXNXaXRoSW5mb1Jl",
+            "c3BvbnNlElkKDmZyYW1lc1dpdGhJbmZvGAEgAygLMkEuRGVidWdnZXIuUmVt",
+            "b3RlVGhyZWFkUnBjLkdldEZyYW1lc1dpdGhJbmZvUmVzcG9uc2UuRnJhbWVX",
+            "aXRoSW5mbxpqCg1GcmFtZVdpdGhJbmZvEisKBWZyYW1lGAEgASgLMhwuRGVi",
+            "dWdnZXIuQ29tbW9uLkdycGNTYkZyYW1lEiwKBGluZm8YAiABKAsyHi5EZWJ1",
+            "Z2dlci5Db21tb24uR3JwY0ZyYW1lSW5mbyI+Cg1EZWxldGVSZXF1ZXN0Ei0K",
+            "BnRocmVhZBgBIAEoCzIdLkRlYnVnZ2VyLkNvbW1vbi5HcnBjU2JUaHJlYWQi",
+            "EAoORGVsZXRlUmVzcG9uc2UysA4KFlJlbW90ZVRocmVhZFJwY1NlcnZpY2US",
+            "YAoHR2V0TmFtZRIoLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXROYW1l",
+            "UmVxdWVzdBopLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXROYW1lUmVz",
+            "cG9uc2UiABJsCgtHZXRUaHJlYWRJZBIsLkRlYnVnZ2VyLlJlbW90ZVRocmVh",
+            "ZFJwYy5HZXRUaHJlYWRJZFJlcXVlc3QaLS5EZWJ1Z2dlci5SZW1vdGVUaHJl",
+            "YWRScGMuR2V0VGhyZWFkSWRSZXNwb25zZSIAEmYKCUdldFN0YXR1cxIqLkRl",
+            "YnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdGF0dXNSZXF1ZXN0GisuRGVi",
+            "dWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldFN0YXR1c1Jlc3BvbnNlIgASYwoI",
+            "U3RlcEludG8SKS5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuU3RlcEludG9S",
+            "ZXF1ZXN0GiouRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLlN0ZXBJbnRvUmVz",
+            "cG9uc2UiABJjCghTdGVwT3ZlchIpLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJw",
+            "Yy5TdGVwT3ZlclJlcXVlc3QaKi5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMu",
+            "U3RlcE92ZXJSZXNwb25zZSIAEmAKB1N0ZXBPdXQSKC5EZWJ1Z2dlci5SZW1v",
+            "dGVUaHJlYWRScGMuU3RlcE91dFJlcXVlc3QaKS5EZWJ1Z2dlci5SZW1vdGVU",
+            "aHJlYWRScGMuU3RlcE91dFJlc3BvbnNlIgASeAoPU3RlcEluc3RydWN0aW9u",
+            "EjAuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLlN0ZXBJbnN0cnVjdGlvblJl",
+            "cXVlc3QaMS5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuU3RlcEluc3RydWN0",
+            "aW9uUmVzcG9uc2UiABJyCg1HZXRTdG9wUmVhc29uEi4uRGVidWdnZXIuUmVt",
+            "b3RlVGhyZWFkUnBjLkdldFN0b3BSZWFzb25SZXF1ZXN0Gi8uRGVidWdnZXIu",
+            "UmVtb3RlVGhyZWFkUnBjLkdldFN0b3BSZWFzb25SZXNwb25zZSIAEpMBChhH",
+            "ZXRTdG9wUmVhc29uRGF0YUF0SW5kZXgSOS5EZWJ1Z2dlci5SZW1vdGVUaHJl",
+            "YWRScGMuR2V0U3RvcFJlYXNvbkRhdGFBdEluZGV4UmVxdWVzdBo6LkRlYnVn",
+            "Z2VyLlJlbW90ZVRocmVhZFJwYy5HZXRTdG9wUmVhc29uRGF0YUF0SW5kZXhS",
+            "ZXNwb25zZSIAEo0BChZHZXRTdG9wUmVhc29uRGF0YUNvdW50EjcuRGVidWdn",
+            "ZXIuUmVtb3RlVGhyZWFkUnBjLkdldFN0b3BSZWFzb25EYXRhQ291bnRSZXF1",
+            "ZXN0GjguRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldFN0b3BSZWFzb25E",
+            "YXRhQ291bnRSZXNwb25zZSIAEm8KDEdldE51bUZyYW1lcxItLkRlYnVnZ2Vy",
+            "LlJlbW90ZVRocmVhZFJwYy5HZXROdW1GcmFtZXNSZXF1ZXN0Gi4uRGVidWdn",
+            "ZXIuUmVtb3RlVGhyZWFkUnBjLkdldE51bUZyYW1lc1Jlc3BvbnNlIgASeAoP",
+            "R2V0RnJhbWVBdEluZGV4EjAuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdl",
+            "dEZyYW1lQXRJbmRleFJlcXVlc3QaMS5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRS",
+            "cGMuR2V0RnJhbWVBdEluZGV4UmVzcG9uc2UiABJpCgpHZXRQcm9jZXNzEisu",
+            "RGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldFByb2Nlc3NSZXF1ZXN0Giwu",
+            "RGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldFByb2Nlc3NSZXNwb25zZSIA",
+            "EmkKCkp1bXBUb0xpbmUSKy5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuSnVt",
+            "cFRvTGluZVJlcXVlc3QaLC5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRScGMuSnVt",
+            "cFRvTGluZVJlc3BvbnNlIgASfgoRR2V0RnJhbWVzV2l0aEluZm8SMi5EZWJ1",
+            "Z2dlci5SZW1vdGVUaHJlYWRScGMuR2V0RnJhbWVzV2l0aEluZm9SZXF1ZXN0",
+            "GjMuRGVidWdnZXIuUmVtb3RlVGhyZWFkUnBjLkdldEZyYW1lc1dpdGhJbmZv",
+            "UmVzcG9uc2UiABJdCgZEZWxldGUSJy5EZWJ1Z2dlci5SZW1vdGVUaHJlYWRS",
+            "cGMuRGVsZXRlUmVxdWVzdBooLkRlYnVnZ2VyLlJlbW90ZVRocmVhZFJwYy5E",
+            "ZWxldGVSZXNwb25zZSIAYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Debugger.Common.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
@@ -148,7 +148,7 @@ namespace Debugger.RemoteThreadRpc {
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetFrameAtIndexResponse), global::Debugger.RemoteThreadRpc.GetFrameAtIndexResponse.Parser, new[]{ "Frame" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetProcessRequest), global::Debugger.RemoteThreadRpc.GetProcessRequest.Parser, new[]{ "Thread" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetProcessResponse), global::Debugger.RemoteThreadRpc.GetProcessResponse.Parser, new[]{ "Process" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.JumpToLineRequest), global::Debugger.RemoteThreadRpc.JumpToLineRequest.Parser, new[]{ "Thread", "FilePath", "Line" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.JumpToLineRequest), global::Debugger.RemoteThreadRpc.JumpToLineRequest.Parser, new[]{ "Thread", "File", "Line" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.JumpToLineResponse), global::Debugger.RemoteThreadRpc.JumpToLineResponse.Parser, new[]{ "Error" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetFramesWithInfoRequest), global::Debugger.RemoteThreadRpc.GetFramesWithInfoRequest.Parser, new[]{ "Thread", "Fields", "StartIndex", "MaxCount" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetFramesWithInfoResponse), global::Debugger.RemoteThreadRpc.GetFramesWithInfoResponse.Parser, new[]{ "FramesWithInfo" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Debugger.RemoteThreadRpc.GetFramesWithInfoResponse.Types.FrameWithInfo), global::Debugger.RemoteThreadRpc.GetFramesWithInfoResponse.Types.FrameWithInfo.Parser, new[]{ "Frame", "Info" }, null, null, null, null)}),
@@ -5259,7 +5259,7 @@ namespace Debugger.RemoteThreadRpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public JumpToLineRequest(JumpToLineRequest other) : this() {
       thread_ = other.thread_ != null ? other.thread_.Clone() : null;
-      filePath_ = other.filePath_;
+      file_ = other.file_;
       line_ = other.line_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
@@ -5282,15 +5282,15 @@ namespace Debugger.RemoteThreadRpc {
       }
     }
 
-    /// <summary>Field number for the "filePath" field.</summary>
-    public const int FilePathFieldNumber = 2;
-    private string filePath_ = "";
+    /// <summary>Field number for the "file" field.</summary>
+    public const int FileFieldNumber = 2;
+    private string file_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string FilePath {
-      get { return filePath_; }
+    public string File {
+      get { return file_; }
       set {
-        filePath_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        file_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -5322,7 +5322,7 @@ namespace Debugger.RemoteThreadRpc {
         return true;
       }
       if (!object.Equals(Thread, other.Thread)) return false;
-      if (FilePath != other.FilePath) return false;
+      if (File != other.File) return false;
       if (Line != other.Line) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
@@ -5332,7 +5332,7 @@ namespace Debugger.RemoteThreadRpc {
     public override int GetHashCode() {
       int hash = 1;
       if (thread_ != null) hash ^= Thread.GetHashCode();
-      if (FilePath.Length != 0) hash ^= FilePath.GetHashCode();
+      if (File.Length != 0) hash ^= File.GetHashCode();
       if (Line != 0) hash ^= Line.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -5356,9 +5356,9 @@ namespace Debugger.RemoteThreadRpc {
         output.WriteRawTag(10);
         output.WriteMessage(Thread);
       }
-      if (FilePath.Length != 0) {
+      if (File.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(FilePath);
+        output.WriteString(File);
       }
       if (Line != 0) {
         output.WriteRawTag(24);
@@ -5378,9 +5378,9 @@ namespace Debugger.RemoteThreadRpc {
         output.WriteRawTag(10);
         output.WriteMessage(Thread);
       }
-      if (FilePath.Length != 0) {
+      if (File.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(FilePath);
+        output.WriteString(File);
       }
       if (Line != 0) {
         output.WriteRawTag(24);
@@ -5399,8 +5399,8 @@ namespace Debugger.RemoteThreadRpc {
       if (thread_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Thread);
       }
-      if (FilePath.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FilePath);
+      if (File.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(File);
       }
       if (Line != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Line);
@@ -5423,8 +5423,8 @@ namespace Debugger.RemoteThreadRpc {
         }
         Thread.MergeFrom(other.Thread);
       }
-      if (other.FilePath.Length != 0) {
-        FilePath = other.FilePath;
+      if (other.File.Length != 0) {
+        File = other.File;
       }
       if (other.Line != 0) {
         Line = other.Line;
@@ -5452,7 +5452,7 @@ namespace Debugger.RemoteThreadRpc {
             break;
           }
           case 18: {
-            FilePath = input.ReadString();
+            File = input.ReadString();
             break;
           }
           case 24: {
@@ -5482,7 +5482,7 @@ namespace Debugger.RemoteThreadRpc {
             break;
           }
           case 18: {
-            FilePath = input.ReadString();
+            File = input.ReadString();
             break;
           }
           case 24: {
