@@ -110,22 +110,25 @@ namespace CommandLineInterface.Tests
         [Fact]
         public void PauseWaitsForAKeyAfterTheCommand()
         {
-            var oldIn = Console.In;
+            var writer = new StringWriter();
+            var (oldIn, oldOut) = (Console.In, Console.Out);
             Console.SetIn(new StringReader("k"));
+            Console.SetOut(writer);
             try
             {
-                var (code, output) = Run("dirs", "--pause");
-                Assert.Equal(0, code);
-                Assert.EndsWith("Press any key to continue" + Environment.NewLine, output);
+                typeof(Arguments).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "dirs", "--pause" } });
             }
-            catch (InvalidOperationException)
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException is InvalidOperationException)
             {
-                // Console.ReadKey needs a terminal; the prompt before it is what is checked.
+                // Without a terminal Console.ReadKey throws; the prompt before it is what is checked.
             }
             finally
             {
                 Console.SetIn(oldIn);
+                Console.SetOut(oldOut);
             }
+
+            Assert.EndsWith("Press any key to continue" + Environment.NewLine, writer.ToString());
         }
 
         [Fact]
