@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.BuildTracing
   using System;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ToggleBuildTracing)]
+  [Command(VsctIds.ToggleBuildTracing)]
   internal class ToggleBuildTracingCommand : BaseCommand<ToggleBuildTracingCommand>
   {
     private IBuildTracingService _service = null;

@@ -7,7 +7,7 @@ namespace Google.VisualStudio.Android.Commands
   using Task = System.Threading.Tasks.Task;
 #pragma warning restore VSTHRD010
 
-  [Command(PackageIds.OpenLogs)]
+  [Command(VsctIds.OpenLogs)]
   internal sealed class OpenLogs : BaseCommand<OpenLogs>
   {
     protected override async Task ExecuteAsync(OleMenuCmdEventArgs _)

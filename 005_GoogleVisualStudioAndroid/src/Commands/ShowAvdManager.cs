@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ShowAvdManager)]
+  [Command(VsctIds.ShowAvdManager)]
   [GameTool("Android Studio AVD Manager")]
   internal class ShowAvdManager : ShowGameTool<ShowAvdManager>
   {

@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ShowDeviceFileExplorer)]
+  [Command(VsctIds.ShowDeviceFileExplorer)]
   [GameTool("Android Studio Device File Explorer")]
   internal class ShowDeviceFileExplorer : ShowGameTool<ShowDeviceFileExplorer>
   {

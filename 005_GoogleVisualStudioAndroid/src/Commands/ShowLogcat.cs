@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ShowLogcat)]
+  [Command(VsctIds.ShowLogcat)]
   [GameTool("Android Studio Logcat")]
   internal class ShowLogcat : ShowGameTool<ShowLogcat>
   {

@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ShowProfiler)]
+  [Command(VsctIds.ShowProfiler)]
   [GameTool("Android Studio Profiler")]
   internal class ShowProfiler : ShowGameTool<ShowProfiler>
   {

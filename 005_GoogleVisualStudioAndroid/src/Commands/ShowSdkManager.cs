@@ -5,7 +5,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ShowSdkManager)]
+  [Command(VsctIds.ShowSdkManager)]
   [GameTool("Android Studio SDK Manager")]
   internal class ShowSdkManager : ShowGameTool<ShowSdkManager>
   {

@@ -72,7 +72,7 @@ namespace Google.VisualStudio.Android.Commands
       Uri.EscapeUriString(input.Replace(Environment.NewLine, "\n"));
   }
 
-  [Command(PackageIds.SubmitFeedback)]
+  [Command(VsctIds.SubmitFeedback)]
   internal class SubmitFeedback : BaseCommand<SubmitFeedback>
   {
     private FeedbackUrl url_;

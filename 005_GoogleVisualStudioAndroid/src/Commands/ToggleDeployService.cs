@@ -8,7 +8,7 @@ namespace Google.VisualStudio.Android.Commands
   using System.Threading;
   using System.Threading.Tasks;
 
-  [Command(PackageIds.ToggleDeployService)]
+  [Command(VsctIds.ToggleDeployService)]
   internal sealed class ToggleDeployService : BaseCommand<ToggleDeployService>
   {
     protected override Task InitializeCompletedAsync()

@@ -143,9 +143,9 @@ namespace Google.VisualStudio.Android.Common {
             List<DeviceInfo> deployDevices = await DeployServiceClient.Instance.GetDevicesAsync();
 
             // If that failed, default to querying and reading results from the command-line
-            if (deployDevices.IsNullOrEmpty() && DeployServiceClient.Instance.State != DeployServiceState.Ready) {
-                // Falls back to adb only when the service returned nothing and is not Ready. An
-                // empty list from a Ready service means no devices and is returned as is.
+            if (deployDevices.IsNullOrEmpty() && DeployServiceClient.Instance.State != DeployServiceState.Running) {
+                // Falls back to adb only when the service returned nothing and is not Running. An
+                // empty list from a Running service means no devices and is returned as is.
                 return await GetDevicesAdbAsync();
             }
 
@@ -215,13 +215,13 @@ namespace Google.VisualStudio.Android.Common {
             }
 
             return new DeviceInfo(
-                id: deviceId,
+                deviceId: deviceId,
                 status: details[0].ToEnum(DeviceStatus.Unknown),
                 product: product,
                 model: model,
                 device: device,
                 transportId: transportId,
-                avd: avd,
+                emulatorAvd: avd,
                 abis: abis);
         }
 

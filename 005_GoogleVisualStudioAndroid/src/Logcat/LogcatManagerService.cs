@@ -118,7 +118,7 @@ namespace Google.VisualStudio.Android.Logcat
             // The writer keeps at most 10000 lines. Pending lines are flushed once 1000 build up,
             // or by the timer below.
             var writer = new BufferedOutputWindowPaneWriter(_outputWindowPane,
-                ThreadHelper.JoinableTaskContext, maxLinesPersisted: 10000, pendingLinesFlushThreshold: pendingLineBufferSize);
+                ThreadHelper.JoinableTaskContext, maxBufferSize: 10000, maxBatchSize: pendingLineBufferSize);
 
             var pid = await GetPidAsync(sdkTools, deviceId, appPackage, cancellationToken);
             // With no process found (canceled, timed out or failed), no logcat starts. The pane

@@ -41,7 +41,7 @@ namespace Google.VisualStudio.Android.ServerFlags
         public async Task DisplayAsync(OnInfoBarResponse responseCallback)
         {
             await InfoBarUtilities.ShowInfoBarAsync("Would you like to fill out a survey for Android Game Development Extension?", KnownMonikers.StatusInformation,
-                showActionWhenInvisible: true, new Dictionary<string, System.Func<bool>>()
+                showDismissButton: true, new Dictionary<string, System.Func<bool>>()
                 {
                     {YES_LINK_TEXT, () =>
                         {

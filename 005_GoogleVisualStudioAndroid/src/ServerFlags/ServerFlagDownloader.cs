@@ -49,10 +49,14 @@ namespace Google.VisualStudio.Android.ServerFlags
                 {
                     // Only flags whose packed value is a Survey message are kept. All other flags
                     // are skipped.
-                    if (flag.HasServerFlag && flag.ServerFlag.HasProtoValue && flag.ServerFlag.ProtoValue.Is(Wireless.Android.Devtools.ServerFlags.Protos.Survey.Descriptor))
+                    if (flag.ServerFlag?.ProtoValue?.Is(Wireless.Android.Devtools.ServerFlags.Protos.Survey.Descriptor) == true)
                     {
                         _surveyModel.AddQuestion(flag.ServerFlag.ProtoValue.Unpack<Wireless.Android.Devtools.ServerFlags.Protos.Survey>());
                     }
+                }
+                if (_surveyModel.Questions.Count > 0)
+                {
+                    await new ProductSurveyInfoBar(taskContext).DisplayAsync(HandleInfoBarResponse);
                 }
                 return false;
             }

@@ -8,7 +8,7 @@ using System.Windows;
 
 namespace Google.VisualStudio.Android.UsbSpeed
 {
-    [Command(PackageGuids.guidAndroidPackageCmdSetString, PackageIds.UsbSpeedCommand)]
+    [Command(VsctIds.AndroidCommandSetString, VsctIds.ShowUsbSpeedTest)]
     internal class UsbSpeedCommand : BaseCommand<UsbSpeedCommand>
     {
         /// <summary>
