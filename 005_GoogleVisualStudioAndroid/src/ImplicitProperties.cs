@@ -154,7 +154,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(PlatformTargetProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -176,7 +176,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(DebuggerFlavorProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -198,7 +198,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(AndroidSdkProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -220,7 +220,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(TargetDirProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -242,7 +242,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(ConfigurationProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -264,7 +264,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(SolutionPathProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -286,7 +286,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(AndroidNdkDirectoryProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -308,7 +308,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(NDKVersionFullProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -330,7 +330,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(ConfigurationTypeProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -352,7 +352,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(NMakeOutputProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 
@@ -374,7 +374,7 @@ namespace Google.VisualStudio.Android
                     value = properties.GetProperty(AddressSanitizerProperty);
                 }
 
-                return value;
+                return (IEvaluatedProperty)value;
             }
         }
 

@@ -34,7 +34,7 @@ namespace Google.VisualStudio.Android.Debugger
     }
 
     /// <summary>Runs lldb-server on the device for the app.</summary>
-    public class LldbServerHelper
+    internal class LldbServerHelper
     {
         public LldbServerHelper(SdkTools sdkTools, DebugOptions debugOptions, JoinableTaskFactory joinableTaskFactory)
         {
@@ -54,7 +54,7 @@ namespace Google.VisualStudio.Android.Debugger
     }
 
     /// <summary>Runs the log injector on the device for tracepoints.</summary>
-    public class LogInjectorHelper
+    internal class LogInjectorHelper
     {
         public LogInjectorHelper(SdkTools sdkTools, DebugOptions debugOptions, JoinableTaskFactory joinableTaskFactory)
         {
@@ -70,7 +70,7 @@ namespace Google.VisualStudio.Android.Debugger
     }
 
     /// <summary>Attaches jdb to an app waiting for a debugger, which releases it.</summary>
-    public class JdbHelper
+    internal class JdbHelper
     {
         public JdbHelper(SdkTools sdkTools, string deviceId, string jdbExe)
         {
@@ -115,7 +115,7 @@ namespace Google.VisualStudio.Android.Debugger
     }
 
     /// <summary>Attaches LLDB to the launched app through the debugger server.</summary>
-    public class DebugSessionLauncher
+    internal class DebugSessionLauncher
     {
         public DebugSessionLauncher(DebugEngine debugEngine, JoinableTaskContext joinableTaskContext,
             ILldbAttachedProgramFactory attachedProgramFactory, LogInjectorHelper logInjectorHelper)

@@ -9,7 +9,7 @@ namespace Google.VisualStudio.Android.BuildSystem
   /// MSBuild logger that writes one line per output item of the GetClCommandLines target, as
   /// "&lt;Files metadata&gt; *&gt; &lt;ItemSpec&gt;". ParseLog reads these lines back.
   /// </summary>
-  public class IntellisenseLogger : ILogger
+  public class IntellisenseLogger : Microsoft.Build.Framework.ILogger
   {
     private StreamWriter _writer;
 

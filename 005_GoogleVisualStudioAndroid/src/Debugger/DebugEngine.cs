@@ -124,7 +124,7 @@ namespace Google.VisualStudio.Android.Debugger
       // When visualizer support is off, _natvisExpander stays null; SetRegistryRoot checks for
       // that.
       if (_agdeService.GetExtensionOptions().LLDBVisualizerSupport ==
-          LLDBVisualizerSupport.Enable) {
+          LLDBVisualizerSupport.ENABLED) {
         FileSystem fileSystem = new FileSystem();
 
         NatvisValidator.Factory natvisValidatorFactory =
@@ -198,7 +198,7 @@ namespace Google.VisualStudio.Android.Debugger
       varInfoFactory.SetVarInfoBuilder(varInfoBuilder);
       // One option picks either the async or the sync implementation for properties, expressions,
       // stack frames and threads alike.
-      bool isAsync = _agdeService.GetExtensionOptions().AsyncInterfaces == AsyncInterfaces.Enable;
+      bool isAsync = _agdeService.GetExtensionOptions().AsyncInterfaces == AsyncInterfaces.ENABLED;
       DebugDocumentContext.Factory debugDocumentContextFactory =
           new DebugDocumentContext.Factory();
       DebugCodeContext.Factory debugCodeContextFactory =
@@ -284,7 +284,7 @@ namespace Google.VisualStudio.Android.Debugger
           () => _debugOptions);
       _isTracepointLogInjectionEnabled =
           _agdeService.GetExtensionOptions().TracepointLogInjection ==
-          TracepointLogInjection.Enable;
+          TracepointLogInjection.ENABLED;
       // A null interceptor means tracepoints are not turned into injected log calls.
       TracepointInterceptor tracepointInterceptor =
           _isTracepointLogInjectionEnabled ? new TracepointInterceptor() : null;
@@ -337,7 +337,7 @@ namespace Google.VisualStudio.Android.Debugger
         // This blocks until logcat piping to the Output window has started.
         _joinableTaskContext.Factory.Run(async () => {
           // Start logcat
-          await logcatManager.StartPipingToOutputWindowAsync(_sdkTools, _debugOptions.DeviceId, _debugOptions.AppPackage, showAllProcesses:true);
+          await logcatManager.StartPipingToOutputWindowAsync(_sdkTools, _debugOptions.DeviceId, _debugOptions.AppPackage, isDebugging:true);
         });
 
         // The empty-symbols warning applies only when exactly one symbol directory is given; with
@@ -727,7 +727,7 @@ namespace Google.VisualStudio.Android.Debugger
         // With UseAdbLib on, the deploy service resumes the process; otherwise JDB attaches to it,
         // which releases the app.
         if (AgdeService.GetInstance().GetExtensionOptions().UseAdbLib ==
-            UseAdbLib.Enable)
+            UseAdbLib.Yes)
         {
           ThreadHelper.JoinableTaskFactory.Run(async () => {
             _logger.Info("Resuming process using deploy service");

@@ -22,7 +22,7 @@ namespace Google.VisualStudio.Android.Debugger
             return _process.GetName((uint)enum_GETNAME_TYPE.GN_NAME, out programName);
         }
 
-        public int GetHostName(uint hostNameType, out string hostName)
+        public int GetHostName(enum_GETHOSTNAME_TYPE hostNameType, out string hostName)
         {
             return _process.GetName((uint)enum_GETNAME_TYPE.GN_NAME, out hostName);
         }

@@ -99,10 +99,10 @@ namespace Google.VisualStudio.Android.Debugger
                 await implicitProperties.SolutionPath.GetEvaluatedValueAsync(), UsageTracker.Log);
 
             var accepted = AgdeService.GetInstance().GetExtensionOptions().GamesOnlyAccepted;
-            if (accepted != GamesOnlyAccepted.ACCEPTED)
+            if (accepted != GamesOnlyAccepted.Yes)
             {
                 string message = "You must first acknowledge that you will only use AGDE for developing games and/or game engines.\n\n" +
-                    $"Go to 'Tools-->Options-->Android Game Development Extension-->Accept AGDE restrictions' and select '{GamesOnlyAccepted.ACCEPTED}'";
+                    $"Go to 'Tools-->Options-->Android Game Development Extension-->Accept AGDE restrictions' and select '{GamesOnlyAccepted.Yes}'";
                 _logger.Error(message);
                 await DialogUtilities.Instance.ShowErrorAsync(message);
                 runStats.Fail();

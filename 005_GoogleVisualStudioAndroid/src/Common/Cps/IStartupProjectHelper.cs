@@ -14,13 +14,13 @@ namespace Google.VisualStudio.Android.Common.Cps
 
         IList<IVsHierarchy> GetRalraLioStartupProjects();
 
-        Task<T?> LoadForProjectAsync<T>(IVsHierarchy hierarchy) where T : class;
+        Task<T> LoadForProjectAsync<T>(IVsHierarchy hierarchy) where T : class;
 
-        T? LoadForProject<T>(IVsHierarchy hierarchy) where T : class;
+        T LoadForProject<T>(IVsHierarchy hierarchy) where T : class;
 
-        Task<T?> LoadForConfiguredProjectAsync<T>(IVsHierarchy hierarchy) where T : class;
+        Task<T> LoadForConfiguredProjectAsync<T>(IVsHierarchy hierarchy) where T : class;
 
-        T? LoadForConfiguredProject<T>(IVsHierarchy hierarchy) where T : class;
+        T LoadForConfiguredProject<T>(IVsHierarchy hierarchy) where T : class;
 
         /// <summary>Reads the first startup project's debug target each time it is called.</summary>
         Task<Func<Task<string>>> GetActiveDebugTargetLoaderAsync();

@@ -75,7 +75,7 @@ namespace Google.VisualStudio.Android.Templates.AndroidPackaging
             ThreadHelper.ThrowIfNotOnUIThread("DoAddItem");
 
             // Add files.
-            if (!(new ServiceProvider((IServiceProvider)dte)
+            if (!(new ServiceProvider((Microsoft.VisualStudio.OLE.Interop.IServiceProvider)dte)
                     .GetService(typeof(SVsThreadedWaitDialogFactory)) is IVsThreadedWaitDialogFactory factory))
             {
                 throw new Exception("Failed to get dialog factory");
