@@ -36,21 +36,21 @@ namespace Google.VisualStudio.Android.Debugger
         }
 
         [ImportingConstructor]
-        public DeviceManager() : this(new SdkTools(), TimeSpan.FromSeconds(2))
+        public DeviceManager() : this(new SdkTools())
         {
-        }
-
-        internal DeviceManager(ISdkTools sdkTools, TimeSpan pollPeriod)
-        {
-            _sdkTools = sdkTools;
             Task.Run(async () =>
             {
                 while (true)
                 {
                     await UpdateAsync();
-                    await Task.Delay(pollPeriod);
+                    await Task.Delay(TimeSpan.FromSeconds(2));
                 }
             }).Forget();
+        }
+
+        internal DeviceManager(ISdkTools sdkTools)
+        {
+            _sdkTools = sdkTools;
         }
 
         /// <summary>
