@@ -29,8 +29,8 @@ namespace Google.VisualStudio.Android.Debugger
         }
 
         [JsonConstructor]
-        private DebugEventMetricReporter(string solutionPath, string debugEventJson)
-            : this(solutionPath, JsonParser.Default.Parse<DebugEvent>(debugEventJson))
+        private DebugEventMetricReporter(string solutionPath, byte[] debugEventBytes)
+            : this(solutionPath, DebugEvent.Parser.ParseFrom(debugEventBytes))
         {
         }
 
@@ -40,8 +40,9 @@ namespace Google.VisualStudio.Android.Debugger
         [JsonIgnore]
         public DebugEvent DebugEvent { get; }
 
+        /// <summary>The session's event in protobuf's binary form (a base64 string in JSON).</summary>
         [JsonProperty]
-        private string DebugEventJson => JsonFormatter.Default.Format(DebugEvent);
+        private byte[] DebugEventBytes => DebugEvent.ToByteArray();
 
         /// <summary>A metric of this type whose duration runs from now until it is reported.</summary>
         public DebugEventMetric CreateDebugEventMetric(DebugEvent.Types.DebugEventType type)

@@ -19,6 +19,7 @@ namespace Google.VisualStudio.Android.Debugger
         /// <summary>Starts the process and keeps it; throws when it cannot be started.</summary>
         public void LaunchProcess(ProcessWrapper process)
         {
+            string file = process.Process.StartInfo.FileName;
             process.ExitListeners += OnExit;
             lock (_processes)
             {
@@ -30,11 +31,11 @@ namespace Google.VisualStudio.Android.Debugger
                 {
                     _processes.Remove(process);
                 }
-                throw new InvalidOperationException($"Failed to start {process.Process?.StartInfo.FileName}");
+                throw new InvalidOperationException($"Failed to start {file}");
             }
         }
 
-        /// <summary>Kills the processes still running and forgets them all.</summary>
+        /// <summary>Kills the processes still running and forgets them all; each is released once it exits.</summary>
         public void StopAll()
         {
             List<ProcessWrapper> processes;
@@ -56,22 +57,24 @@ namespace Google.VisualStudio.Android.Debugger
                 {
                     // It exited in the meantime.
                 }
-                process.Dispose();
             }
         }
 
         private void OnExit(ProcessWrapper process)
         {
+            bool unexpected;
             lock (_processes)
             {
                 // A process that StopAll already let go of is not reported.
-                if (!_processes.Remove(process))
-                {
-                    return;
-                }
+                unexpected = _processes.Remove(process);
             }
-            string name = Path.GetFileName(process.Process.StartInfo.FileName);
-            OnProcessExit?.Invoke($"{name} exited unexpectedly with code {process.Process.ExitCode}");
+            string message = $"{Path.GetFileName(process.Process.StartInfo.FileName)} exited unexpectedly " +
+                $"with code {process.Process.ExitCode}";
+            process.Dispose();
+            if (unexpected)
+            {
+                OnProcessExit?.Invoke(message);
+            }
         }
     }
 }

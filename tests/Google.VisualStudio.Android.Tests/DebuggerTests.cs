@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using AndroidStudio;
+using Google.VisualStudio.Android.Common;
+using Google.VisualStudio.Android.Debugger;
+using Google.VisualStudio.Android.Debugger.Options;
+using Microsoft.VisualStudio.Threading;
+using Xunit;
+using DebugEvent = AndroidStudio.VsPluginEvent.Types.DebugEvent;
+
+namespace Google.VisualStudio.Android.Tests
+{
+    /// <summary>Issue 10: what the launch provider and the debug engine rest on that runs without Visual Studio.</summary>
+    public class DebuggerTests
+    {
+        private static DebugEvent Session() => new DebugEvent
+        {
+            Session = "s1",
+            VsVersion = "17.14",
+            Platform = DeviceInfo.Types.ApplicationBinaryInterface.Arm64V8AAbi,
+            IsDebugBuild = true,
+        };
+
+        [Fact]
+        public void DebugOptionsSurviveTheirJsonTrip()
+        {
+            var start = DateTimeOffset.Now.AddSeconds(-3);
+            var options = new DebugOptions
+            {
+                DeviceId = "emulator-5554",
+                AppPackage = "com.example.game",
+                SymbolDirectories = new[] {@"C:\game\x64\Debug"},
+                Variant = "Debug",
+                Abi = "x86_64",
+                JdbExe = @"C:\jdk\bin\jdb.exe",
+                WaitForDebugger = true,
+                DebugEventMetricReporter = new DebugEventMetricReporter(@"C:\game\game.sln", Session()),
+                DebuggingStartTime = start,
+            };
+
+            var copy = DebugOptions.FromJson(options.ToJson());
+
+            Assert.Equal(options.ToJson(), copy.ToJson());
+            Assert.Equal(new[] {@"C:\game\x64\Debug"}, copy.SymbolDirectories);
+            Assert.True(copy.WaitForDebugger);
+            Assert.Equal(start, copy.DebuggingStartTime);
+            Assert.Equal(@"C:\game\game.sln", copy.DebugEventMetricReporter.SolutionPath);
+            Assert.Equal(Session(), copy.DebugEventMetricReporter.DebugEvent);
+        }
+
+        [Fact]
+        public void ReporterLogsTimedCopiesOfTheSessionEvent()
+        {
+            var logged = new List<(VsPluginEvent, string)>();
+            var reporter = new DebugEventMetricReporter("game.sln", Session(), (e, path) => logged.Add((e, path)));
+
+            var metric = reporter.CreateDebugEventMetric(DebugEvent.Types.DebugEventType.DebuggingSetBreakpoint);
+            reporter.ReportDebugEventMetric(DebugEvent.Types.DebugEventType.DebugEventLaunchSuccess,
+                DateTimeOffset.Now.AddSeconds(-2));
+            metric.Report();
+
+            Assert.Equal(2, logged.Count);
+            var (launch, path) = logged[0];
+            Assert.Equal("game.sln", path);
+            Assert.Equal(VsPluginEvent.Types.VsPluginEventType.DebugEvent, launch.Type);
+            Assert.Equal(DebugEvent.Types.DebugEventType.DebugEventLaunchSuccess, launch.DebugEvent.Type);
+            Assert.InRange(launch.DebugEvent.DurationMs, 2000, 60000);
+            Assert.Equal("s1", launch.DebugEvent.Session);
+            Assert.Equal(DebugEvent.Types.DebugEventType.DebuggingSetBreakpoint, logged[1].Item1.DebugEvent.Type);
+            Assert.Equal(DebugEvent.Types.DebugEventType.UnknownDebugEventType, reporter.DebugEvent.Type);
+        }
+
+        [Fact]
+        public async Task ProcessManagerReportsAnUnexpectedExitButNotOnesItStopped()
+        {
+            var manager = new ProcessManager();
+            var exited = new TaskCompletionSource<string>();
+            manager.OnProcessExit += message => exited.TrySetResult(message);
+
+            manager.LaunchProcess(ProcessWrapper.Create("sh", "-c \"exit 3\""));
+            Assert.Equal("sh exited unexpectedly with code 3", await exited.Task.WithTimeout(TimeSpan.FromSeconds(30)));
+
+            var sleeper = ProcessWrapper.Create("sleep", "30");
+            string reported = null;
+            manager.OnProcessExit += message => reported = message;
+            manager.LaunchProcess(sleeper);
+            var sleeperExit = sleeper.WaitForExitAsync();
+            manager.StopAll();
+            await sleeperExit.WithTimeout(TimeSpan.FromSeconds(30));
+            await Task.Delay(200);
+            Assert.Null(reported);
+            Assert.Throws<InvalidOperationException>(() => manager.LaunchProcess(ProcessWrapper.Create("no-such-program-x", "")));
+        }
+
+        private class NoDialog : ProgressDialog.Factory
+        {
+            public override ProgressDialog Create(string title, Action onCancel) => null;
+        }
+
+        [Fact]
+        public void CancelableTaskEndsWithItsResultAnAbortOrTheWorksError()
+        {
+            var factory = new CancelableTask.Factory(new JoinableTaskContext(), new NoDialog());
+
+            var done = factory.Create("Attaching...", async task => { await Task.Yield(); return 7; });
+            Assert.True(done.Run());
+            Assert.Equal(7, done.Result);
+
+            ICancelableTask aborted = null;
+            aborted = factory.Create("Attaching...", async task =>
+            {
+                aborted.Abort(new Exception("server exited"));
+                await Task.Delay(Timeout.Infinite);
+            });
+            Assert.Equal("server exited", Assert.Throws<TaskAbortedException>(() => aborted.Run()).InnerException.Message);
+
+            var failing = factory.Create("Installing APK...", async task =>
+            {
+                await Task.Yield();
+                throw new DebugEngine.AttachException(-1);
+            });
+            Assert.Equal(-1, Assert.Throws<DebugEngine.AttachException>(() => failing.Run()).Result);
+        }
+    }
+}
