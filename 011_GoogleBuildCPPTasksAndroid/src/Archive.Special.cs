@@ -56,6 +56,11 @@ namespace Google.Build.CPPTasks.Android
         [Output]
         public virtual ITaskItem[] Commands { get; set; }
 
+        /// <summary>
+        /// Runs the chain of the ninja rule: cmd.exe on Windows, the platform's sh elsewhere.
+        /// </summary>
+        private static string CommandShell => System.IO.Path.DirectorySeparatorChar == '\\' ? "cmd /C" : "sh -c";
+
         public GenerateNinjaArchive() : base()
         {
             // These sets hold property names but are matched against ToolSwitch.Name, so they must
@@ -116,7 +121,7 @@ namespace Google.Build.CPPTasks.Android
                         extraImplicitOutputs: new List<string>(),
                         inputFiles: command.InputFileValues.ToList(),
                         defines: command.PropertyValues,
-                        ninjaCommandLine: $"cmd /C \"{agdeToolExe} delete-file {"$out"} && {toolExe} @\"{$"$out.{"rsp"}"}\" && {ranlibToolExe} -D {"$out"}\"",
+                        ninjaCommandLine: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} @\"{$"$out.{"rsp"}"}\" && {ranlibToolExe} -D {"$out"}\"",
                         responseFile: "$out.rsp",
                         responseFileCommands, //use the possibly updated version that added our sources to it
                         includeDepfileSection: false,
@@ -141,7 +146,7 @@ namespace Google.Build.CPPTasks.Android
                         extraImplicitOutputs: new List<string>(),
                         inputFiles: command.InputFileValues.ToList(),
                         defines: command.PropertyValues,
-                        ninjaCommandLine: $"cmd /C \"{agdeToolExe} delete-file {"$out"} && {toolExe} {responseFileCommands} && {ranlibToolExe} -D {"$out"}\"",
+                        ninjaCommandLine: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} {responseFileCommands} && {ranlibToolExe} -D {"$out"}\"",
                         responseFile: null,
                         responseFileCommands: null,
                         includeDepfileSection: false,

@@ -33,7 +33,7 @@ namespace Google.Build.CPPTasks.Android
                     : null;
             }
             // The real items are kept in AugmentedClCompile, and the Sources switch is replaced by
-            // a single "NUL" input. Clang then preprocesses an empty file and reports only its own
+            // a single null-device input ("NUL"; /dev/null off Windows). Clang then preprocesses an empty file and reports only its own
             // defaults instead of touching every source.
             set
             {
@@ -45,7 +45,7 @@ namespace Google.Build.CPPTasks.Android
                     Separator = " ",
                     Required = true,
                     ArgumentRelationList = new ArrayList(),
-                    TaskItemArray = new ITaskItem[] { new TaskItem("NUL") },
+                    TaskItemArray = new ITaskItem[] { new TaskItem(Path.DirectorySeparatorChar == '\\' ? "NUL" : "/dev/null") },
                 };
                 ActiveToolSwitches.Add("Sources", switchToAdd);
                 this.AddActiveSwitchToolValue(switchToAdd);
