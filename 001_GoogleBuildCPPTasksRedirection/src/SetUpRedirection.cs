@@ -21,12 +21,12 @@ public class SetUpRedirection : ITask {
           var retAsmName = new AssemblyName(e.Name);
           if (retAsmName.Name == "Microsoft.Build.CPPTasks.Common") {
             // VCTarget is read when resolution happens, not when the handler is registered.
-            return Assembly.LoadFile(VCTarget +
-                "\\Microsoft.Build.CPPTasks.Common.dll");
+            return Assembly.LoadFile(VCTarget + System.IO.Path.DirectorySeparatorChar +
+                "Microsoft.Build.CPPTasks.Common.dll");
           } else if (retAsmName.Name ==
                 "Microsoft.Build.CPPTasks.Common.Base") {
-            return Assembly.LoadFile(VCTarget +
-                "\\Microsoft.Build.CPPTasks.Common.Base.dll");
+            return Assembly.LoadFile(VCTarget + System.IO.Path.DirectorySeparatorChar +
+                "Microsoft.Build.CPPTasks.Common.Base.dll");
           } else return null;
         });
     return true;

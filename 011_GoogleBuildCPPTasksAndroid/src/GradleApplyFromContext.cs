@@ -76,8 +76,8 @@ namespace Google.Build.CPPTasks.Android
         public String GetAgdeGradleFile()
         {
             // The relative name uses forward slashes for Gradle text; here it is turned into a
-            // Windows file path.
-            return Path.Combine(Path.GetDirectoryName(buildFile), GetRelativeAgdeGradle().Replace("/", "\\"));
+            // file path of this platform (a Windows path on Windows).
+            return Path.Combine(Path.GetDirectoryName(buildFile), GetRelativeAgdeGradle().Replace('/', Path.DirectorySeparatorChar));
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace Google.Build.CPPTasks.Android
             }
             // The trailing separator makes the directory itself the base; without it the last
             // folder would be treated as a file name.
-            var baseUri = new Uri(Path.GetDirectoryName(buildFile) + "\\");
+            var baseUri = new Uri(Path.GetDirectoryName(buildFile) + Path.DirectorySeparatorChar);
             var relativeUri = baseUri.MakeRelativeUri(new Uri(path));
             var relativePath = relativeUri.OriginalString.Replace("\\", "/");
             if (isKotlin)
