@@ -218,8 +218,8 @@ namespace Google.DeployService
             {
                 statsRecorder.AddLaunchTask(
                     metric.Name,
-                    metric.StartNs / 1000,
-                    metric.EndNs / 1000,
+                    metric.StartNs / 1000000,
+                    metric.EndNs / 1000000,
                     metric.Status,
                     byteCount);
             }
