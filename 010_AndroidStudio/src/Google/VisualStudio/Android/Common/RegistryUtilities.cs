@@ -30,7 +30,7 @@ namespace Google.VisualStudio.Android.Common
         {
             try
             {
-                using (var key = Registry.CurrentUser.OpenSubKey(KeyPath))
+                using (var key = Registry.CurrentUser?.OpenSubKey(KeyPath))
                 {
                     return key?.GetValue(name);
                 }
@@ -45,7 +45,7 @@ namespace Google.VisualStudio.Android.Common
         {
             try
             {
-                using (var key = Registry.CurrentUser.CreateSubKey(KeyPath))
+                using (var key = Registry.CurrentUser?.CreateSubKey(KeyPath))
                 {
                     key?.SetValue(name, value);
                 }
