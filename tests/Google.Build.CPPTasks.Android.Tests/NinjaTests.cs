@@ -18,7 +18,7 @@ namespace Google.Build.CPPTasks.Android.Tests
             var header = T.Write(dir, "src/lib.h", "#define ANSWER 5\n");
             var sources = new[]
             {
-                T.Write(dir, "src/main.cpp", "int Answer();\nint main() { return Answer(); }\n"),
+                T.Write(dir, "src/main.cpp", "int Answer();\nextern \"C\" int base;\nint main() { return base + Answer(); }\n"),
                 T.Write(dir, "src/lib.cpp", "#include \"lib.h\"\nint Answer() { return ANSWER; }\n"),
             };
             // Stands in for the command-line tool's delete-file command.
@@ -38,6 +38,13 @@ namespace Google.Build.CPPTasks.Android.Tests
                 Assert.True(compile.Execute(), engine.Log);
                 commands.AddRange(compile.Commands);
             }
+            var assemble = new GenerateNinjaClangAssemble
+            {
+                BuildEngine = engine, Sources = T.Items(T.Write(dir, "src/base.s", ".data\n.globl base\nbase:\n.long 0\n")),
+                ObjectFileName = Path.Combine(dir, "base.o"), ExtraNinjaDependencies = new string[0], ToolPath = T.Bin, ToolExe = "clang",
+            };
+            Assert.True(assemble.Execute(), engine.Log);
+            commands.AddRange(assemble.Commands);
             var library = Path.Combine(dir, "liblib.a");
             var archive = new GenerateNinjaArchive
             {
@@ -50,7 +57,7 @@ namespace Google.Build.CPPTasks.Android.Tests
             var exe = Path.Combine(dir, "app");
             var link = new GenerateNinjaClangLink
             {
-                BuildEngine = engine, Sources = T.Items(sources[0] + ".o", library), OutputFile = exe,
+                BuildEngine = engine, Sources = T.Items(sources[0] + ".o", Path.Combine(dir, "base.o"), library), OutputFile = exe,
                 ExtraNinjaDependencies = new string[0], ToolPath = T.Bin, ToolExe = "clang++",
             };
             Assert.True(link.Execute(), engine.Log);
