@@ -218,13 +218,13 @@ namespace Google.DeployService
             {
                 statsRecorder.AddLaunchTask(
                     metric.Name,
-                    metric.StartNs / 1000,
-                    metric.EndNs / 1000,
+                    metric.StartNs / 1000000,
+                    metric.EndNs / 1000000,
                     metric.Status,
                     byteCount);
             }
 
-            if (response.ExitStatus != ApkInstaller.Types.IwExit.Success)
+            if (response.ExitStatus != (int)ApkInstaller.Types.IwExit.Success)
             {
                 var builder = new System.Text.StringBuilder();
                 // Without an error log the exception message is empty.
