@@ -21,6 +21,7 @@ namespace Google.VisualStudio.Android.Debugger
         private readonly ISdkTools _sdkTools;
         private readonly object _lock = new object();
         private DeviceList _devices = new DeviceList(Enumerable.Empty<IDevice>());
+        private bool _lastUpdateFailed;
 
         public event EventHandler<DeviceListChangedEventArgs> DeviceListChanged;
 
@@ -35,7 +36,6 @@ namespace Google.VisualStudio.Android.Debugger
             }
         }
 
-        [ImportingConstructor]
         public DeviceManager() : this(new SdkTools())
         {
             Task.Run(async () =>
@@ -55,7 +55,7 @@ namespace Google.VisualStudio.Android.Debugger
 
         /// <summary>
         /// Reads the connected devices once and raises DeviceListChanged when the list changed.
-        /// A failed read keeps the list as it was.
+        /// A failed read keeps the list as it was; the first of failed reads in a row is logged.
         /// </summary>
         internal async Task UpdateAsync()
         {
@@ -66,9 +66,14 @@ namespace Google.VisualStudio.Android.Debugger
             }
             catch (Exception e)
             {
-                LogManager.GetLogger().Warning("Failed to list the connected devices: " + e.Message);
+                if (!_lastUpdateFailed)
+                {
+                    LogManager.GetLogger().Warning("Failed to list the connected devices: " + e.Message);
+                }
+                _lastUpdateFailed = true;
                 return;
             }
+            _lastUpdateFailed = false;
 
             DeviceList changed;
             lock (_lock)
