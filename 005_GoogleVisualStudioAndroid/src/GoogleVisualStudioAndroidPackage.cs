@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Community.VisualStudio.Toolkit;
 using Google.GameTools;
+using Google.VisualStudio.Android.BuildSystem;
 using Google.VisualStudio.Android.BuildTracing;
 using Google.VisualStudio.Android.Commands;
 using Google.VisualStudio.Android.Common.Analytics;
@@ -11,6 +12,7 @@ using Google.VisualStudio.Android.Debugger;
 using Google.VisualStudio.Android.GameTools;
 using Google.VisualStudio.Android.Logcat;
 using Google.VisualStudio.Android.ServerFlags;
+using Google.VisualStudio.Android.Templates.AndroidPackaging;
 using Google.VisualStudio.Android.Updates;
 using Google.VisualStudio.Android.UsbSpeed;
 using Google.VisualStudio.Android.Common;
@@ -79,6 +81,9 @@ namespace Google.VisualStudio.Android
             await ToggleDeployService.InitializeAsync(this);
             await UsbSpeedCommand.InitializeAsync(this);
             await ToggleBuildTracingCommand.InitializeAsync(this);
+            await AddAndroidPackaging.InitializeAsync(this);
+
+            await LegacyPlatformChecker.InitializeAsync(JoinableTaskFactory.Context);
 
             UpdateChecker.Initialize(JoinableTaskFactory.Context);
             ServerFlagDownloader.Initialize(JoinableTaskFactory.Context);

@@ -35,6 +35,21 @@ namespace Google.VisualStudio.Android.Debugger
         string Identifier { get; }
 
         /// <summary>
+        /// The name the user knows the device by.
+        /// </summary>
+        string Name { get; }
+
+        /// <summary>
+        /// The ABIs the device runs, its primary one first.
+        /// </summary>
+        IEnumerable<string> Abis { get; }
+
+        /// <summary>
+        /// Whether the device runs code built for the ABI (e.g. a project's arm64-v8a).
+        /// </summary>
+        bool IsCompatibleWithAbi(string abi);
+
+        /// <summary>
         /// Waits until the device has booted and returns what it is.
         /// </summary>
         Task<DeviceInfo> WaitToBeReadyAsync(ISdkTools sdkTools, CancellationToken cancellationToken);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Google.DeployService;
@@ -14,6 +16,12 @@ namespace Google.VisualStudio.Android.Debugger
         public DeviceInfo DeviceInfo { get; }
 
         public string Identifier => DeviceInfo.DeviceId;
+
+        public string Name => DeviceInfo.ToPortSupplierDisplayName();
+
+        public IEnumerable<string> Abis => DeviceInfo.Abis;
+
+        public bool IsCompatibleWithAbi(string abi) => Abis.Contains(abi);
 
         public OnlineDevice(DeviceInfo deviceInfo)
         {
