@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.Threading;
 using System.Threading.Tasks;
 using AndroidStudio;
 using Google.VisualStudio.Android.Common;
 using Google.VisualStudio.Android.Debugger;
 using Google.VisualStudio.Android.Debugger.Options;
+using Microsoft.VisualStudio.ProjectSystem;
 using Microsoft.VisualStudio.Threading;
 using Xunit;
 using DebugEvent = AndroidStudio.VsPluginEvent.Types.DebugEvent;
@@ -48,6 +51,35 @@ namespace Google.VisualStudio.Android.Tests
             Assert.Equal(start, copy.DebuggingStartTime);
             Assert.Equal(@"C:\game\game.sln", copy.DebugEventMetricReporter.SolutionPath);
             Assert.Equal(Session(), copy.DebugEventMetricReporter.DebugEvent);
+        }
+
+        [Fact]
+        public async Task DebugOptionsComeFromTheProjectThroughMef()
+        {
+            var properties = new Dictionary<string, string>
+            {
+                {"TargetDir", @"C:\game\arm64\Debug\"}, {"Configuration", "Debug"}, {"PlatformTarget", "arm64-v8a"},
+                {"AndroidJdb", @"C:\jdk\bin\jdb.exe"},
+            };
+            var container = new CompositionContainer(new TypeCatalog(typeof(AndroidConfiguredProject), typeof(ProjectProperties)));
+            container.ComposeExportedValue(new ConfiguredProject(new UnconfiguredProject("game.vcxproj", null), properties));
+            var factory = new DebugOptionsFactory(container.GetExportedValue<AndroidConfiguredProject>());
+            var device = new Google.DeployService.DeviceInfo("R5CT", Google.DeployService.DeviceStatus.Device, "p", "m", "d",
+                "1", null, new[] {"arm64-v8a"});
+
+            var options = await factory.CreateAsync(device, "com.example.game/.Main", "com.example.game", false, null,
+                DateTimeOffset.Now);
+
+            Assert.Equal("R5CT", options.DeviceId);
+            Assert.Equal(new[] {@"C:\game\arm64\Debug\"}, options.SymbolDirectories);
+            Assert.Equal(("Debug", "arm64-v8a", @"C:\jdk\bin\jdb.exe"), (options.Variant, options.Abi, options.JdbExe));
+
+            properties["AndroidSymbolDirectories"] = @"C:\a;;C:\b;";
+            container = new CompositionContainer(new TypeCatalog(typeof(AndroidConfiguredProject), typeof(ProjectProperties)));
+            container.ComposeExportedValue(new ConfiguredProject(new UnconfiguredProject("game.vcxproj", null), properties));
+            options = await new DebugOptionsFactory(container.GetExportedValue<AndroidConfiguredProject>())
+                .CreateAsync(device, "", "com.example.game", true, null, DateTimeOffset.Now);
+            Assert.Equal(new[] {@"C:\a", @"C:\b"}, options.SymbolDirectories);
         }
 
         [Fact]
