@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
-using System.Text;
 using Google.VisualStudio.Android.Common.Analytics;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -56,10 +54,8 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
             var skew = (int)((Now.ToUnixTimeSeconds() / 86400d + 3d) / 28d);
             File.WriteAllText(Path.Combine(home, "analytics.settings"), $"{{\"userId\":\"u\",\"saltValue\":258,\"saltSkew\":{skew}}}");
 
-            var buffer = new byte[24].Concat(Encoding.UTF8.GetBytes("value")).ToArray();
-            buffer[0] = 1;
-            buffer[1] = 2;
-            Assert.Equal(HashUtilities.ToHex(HashUtilities.Sha256(buffer)), AnalyticsSettings.Anonymized(Load(home), "value"));
+            // SHA-256 of the bytes 01 02, 22 zero bytes and "value", in lower-case hex.
+            Assert.Equal("96433e2e0d27cb56c7b56964d3df8fd68bf6f7acda1dca92a44ea73258784cd0", AnalyticsSettings.Anonymized(Load(home), "value"));
         }
     }
 }

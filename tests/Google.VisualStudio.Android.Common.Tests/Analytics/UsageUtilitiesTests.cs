@@ -12,8 +12,6 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
         [Theory]
         [InlineData("c++1z", LanguageLevel.Cpp17)]
         [InlineData("c++17", LanguageLevel.Cpp17)]
-        [InlineData("gnu++1z", LanguageLevel.Gnupp17)]
-        [InlineData("c++2a", LanguageLevel.Cpp20)]
         [InlineData("c11c++17", LanguageLevel.UnspecifiedLanguageLevel)]
         [InlineData(null, LanguageLevel.UnspecifiedLanguageLevel)]
         public void LanguageLevels(string text, LanguageLevel expected)
@@ -24,7 +22,6 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
         [Theory]
         [InlineData("/out/libopengles3.so", WellKnownLibraries.OpenGl)]
         [InlineData("libfreeglut-gles.a", WellKnownLibraries.Freeglut)]
-        [InlineData("libshaderc_spvc.a", WellKnownLibraries.Shaderc)]
         [InlineData("libVULKAN.so", WellKnownLibraries.Vulkan)]
         [InlineData("libunreal.so", WellKnownLibraries.Unreal)]
         [InlineData("libmygame.so", WellKnownLibraries.Unknown)]

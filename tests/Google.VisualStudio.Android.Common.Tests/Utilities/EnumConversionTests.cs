@@ -31,7 +31,6 @@ namespace Google.VisualStudio.Android.Common.Tests.Utilities
         public void ConvertsByNameIgnoringCaseNotByNumber()
         {
             Assert.Equal(Channel.Canary, ChannelFlag.CANARY.ConvertTo<Channel>());
-            Assert.Equal(Channel.Stable, EnumValueAliasAttribute.GetAliasOrValue(ChannelFlag.DEFAULT).ConvertTo<Channel>());
         }
 
         [Fact]

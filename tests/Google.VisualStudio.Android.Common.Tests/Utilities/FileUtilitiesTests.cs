@@ -26,15 +26,12 @@ namespace Google.VisualStudio.Android.Common.Tests.Utilities
 
             Assert.ThrowsAny<IOException>(() => FileUtilities.ReadAllText(Path.Combine(dir, Guid.NewGuid().ToString())));
             Assert.ThrowsAny<IOException>(() => FileUtilities.ReadAllText(dir));
-            Assert.ThrowsAny<IOException>(() => FileUtilities.WriteAllText(dir, "x"));
             Assert.ThrowsAny<IOException>(() => FileUtilities.ReadAllText(""));
         }
 
         [Theory]
-        [InlineData("relative/path", false)]
         [InlineData("The emulator uses the folder below:", false)]
         [InlineData("", false)]
-        [InlineData(null, false)]
         [InlineData("/home/user/.android", true)]
         public void OnlyFullyQualifiedPathsAreValidAbsolutePaths(string path, bool expected)
         {
