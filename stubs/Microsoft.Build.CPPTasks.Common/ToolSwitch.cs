@@ -51,8 +51,6 @@ namespace Microsoft.Build.CPPTasks
 
         public string[] StringList { get; set; }
 
-        public ITaskItem TaskItem { get; set; }
-
         public ITaskItem[] TaskItemArray { get; set; }
 
         /// <summary>The value selects a switch through a switch map, so only SwitchValue is written.</summary>

@@ -194,12 +194,6 @@ namespace Microsoft.Build.CPPTasks
                         .ToArray();
                     AppendArray(builder, toolSwitch, values);
                     break;
-                case ToolSwitchType.ITaskItem:
-                    if (toolSwitch.TaskItem != null)
-                    {
-                        builder.AppendSwitchIfNotNull(toolSwitch.SwitchValue ?? string.Empty, toolSwitch.TaskItem);
-                    }
-                    break;
                 case ToolSwitchType.ITaskItemArray:
                     AppendArray(builder, toolSwitch,
                         (toolSwitch.TaskItemArray ?? new ITaskItem[0]).Select(i => i.ItemSpec).ToArray());
