@@ -29,18 +29,7 @@ namespace Google.VisualStudio.Android.Common
                 ? null
                 : typeof(TEnum).GetField(name, BindingFlags.Public | BindingFlags.Static)
                     .GetCustomAttribute<EnumValueAliasAttribute>();
-            if (alias == null)
-            {
-                return value;
-            }
-
-            if (!(alias.Alias is TEnum aliased))
-            {
-                throw new InvalidOperationException(
-                    $"The alias of {typeof(TEnum).Name}.{name} is not a {typeof(TEnum).Name}.");
-            }
-
-            return aliased;
+            return alias == null ? value : (TEnum)alias.Alias;
         }
     }
 

@@ -104,10 +104,6 @@ namespace Google.VisualStudio.Android.Common
             {
                 return action();
             }
-            catch (IOException)
-            {
-                throw;
-            }
             catch (Exception e) when (e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException || e is SecurityException)
             {
                 throw new IOException($"Cannot access {path}: {e.Message}", e);
