@@ -21,7 +21,7 @@ namespace Google.Build.CPPTasks.Android.Tests
         }
 
         [Fact]
-        public void CompileAndLinkBuildAProgramThatRunsAndRebuildOnlyWhatChanged()
+        public void CompileArchiveAndLinkBuildAProgramThatRunsAndRebuildOnlyWhatChanged()
         {
             var dir = T.NewDir();
             var main = T.Write(dir, "src/main.cpp", "#include <cstdio>\n#include \"lib.h\"\nint main() { std::printf(\"%d\\n\", Answer()); }\n");
@@ -35,10 +35,19 @@ namespace Google.Build.CPPTasks.Android.Tests
                 Assert.True(compile.Execute(), engine.Log);
                 Assert.Single(compile.SourcesCompiled);
             }
+            // lib.o goes into a static library, which the link uses.
+            var library = Path.Combine(dir, "libanswer.a");
+            var archive = new Archive
+            {
+                BuildEngine = engine, Sources = T.Items(Path.Combine(dir, "lib.o")), OutputFile = library,
+                ToolPath = T.Bin, ToolExe = "llvm-ar",
+            };
+            Assert.True(archive.Execute(), engine.Log);
+            Assert.Contains("lib.o", T.Run(Path.Combine(T.Bin, "llvm-ar"), "t " + library).Output);
             var exe = Path.Combine(dir, "app");
             var link = new ClangLink
             {
-                BuildEngine = engine, Sources = T.Items(Path.Combine(dir, "main.o"), Path.Combine(dir, "lib.o")),
+                BuildEngine = engine, Sources = T.Items(Path.Combine(dir, "main.o"), library),
                 OutputFile = exe, TrackerLogDirectory = Path.Combine(dir, "tlog"), ToolPath = T.Bin, ToolExe = "clang++",
             };
             Assert.True(link.Execute(), engine.Log);
@@ -64,31 +73,6 @@ namespace Google.Build.CPPTasks.Android.Tests
             var error = engine.Errors.First();
             Assert.Contains("bad.cpp", error.File);
             Assert.Contains("missing", error.Message);
-        }
-
-        [Fact]
-        public void ArchiveMakesAStaticLibraryThatTheLinkUses()
-        {
-            var dir = T.NewDir();
-            var engine = new Engine();
-            Assert.True(Compile(engine, T.Write(dir, "lib.cpp", "int Answer() { return 7; }\n"), Path.Combine(dir, "lib.o"), null).Execute(), engine.Log);
-            Assert.True(Compile(engine, T.Write(dir, "main.cpp", "int Answer();\nint main() { return Answer(); }\n"), Path.Combine(dir, "main.o"), null).Execute(), engine.Log);
-            var library = Path.Combine(dir, "libanswer.a");
-            var archive = new Archive
-            {
-                BuildEngine = engine, Sources = T.Items(Path.Combine(dir, "lib.o")), OutputFile = library,
-                ToolPath = T.Bin, ToolExe = "llvm-ar",
-            };
-            Assert.True(archive.Execute(), engine.Log);
-            Assert.Contains("lib.o", T.Run(Path.Combine(T.Bin, "llvm-ar"), "t " + library).Output);
-            var exe = Path.Combine(dir, "app");
-            var link = new ClangLink
-            {
-                BuildEngine = engine, Sources = T.Items(library, Path.Combine(dir, "main.o")), OutputFile = exe,
-                ToolPath = T.Bin, ToolExe = "clang++",
-            };
-            Assert.True(link.Execute(), engine.Log);
-            Assert.Equal(7, T.Run(exe, "").ExitCode);
         }
 
         [Fact]
