@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Threading;
 using System.Threading.Tasks;
 using AndroidStudio;
 using Google.VisualStudio.Android.Common;
+using Google.VisualStudio.Android.Common.Analytics;
 using Google.VisualStudio.Android.Debugger;
 using Google.VisualStudio.Android.Debugger.Options;
 using Microsoft.VisualStudio.ProjectSystem;
@@ -83,24 +85,34 @@ namespace Google.VisualStudio.Android.Tests
         }
 
         [Fact]
-        public void ReporterLogsTimedCopiesOfTheSessionEvent()
+        public void ReporterLogsTimedCopiesOfTheSessionEventIntoTheSpool()
         {
-            var logged = new List<(VsPluginEvent, string)>();
-            var reporter = new DebugEventMetricReporter("game.sln", Session(), (e, path) => logged.Add((e, path)));
+            var spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "agde-spool-" + Guid.NewGuid().ToString("N"));
+            var tracker = new UsageTracker(100, spool, () => true, () => DateTimeOffset.Now);
+            var reporter = new DebugEventMetricReporter("game.sln", Session(), (e, path) => tracker.LogInternal(
+                new AndroidStudioEvent { Kind = AndroidStudioEvent.Types.EventKind.VsPlugin, VsPluginEvent = e }, 0));
 
             var metric = reporter.CreateDebugEventMetric(DebugEvent.Types.DebugEventType.DebuggingSetBreakpoint);
             reporter.ReportDebugEventMetric(DebugEvent.Types.DebugEventType.DebugEventLaunchSuccess,
                 DateTimeOffset.Now.AddSeconds(-2));
             metric.Report();
+            tracker.Dispose();
+
+            List<VsPluginEvent> logged;
+            using (var stream = System.IO.File.OpenRead(System.IO.Directory.GetFiles(spool, "*.trk")[0]))
+            {
+                logged = UsagePublisher.ParseLogEvents(stream)
+                    .Select(e => AndroidStudioEvent.Parser.ParseFrom(e.SourceExtension).VsPluginEvent).ToList();
+            }
+            System.IO.Directory.Delete(spool, true);
 
             Assert.Equal(2, logged.Count);
-            var (launch, path) = logged[0];
-            Assert.Equal("game.sln", path);
+            var launch = logged[0];
             Assert.Equal(VsPluginEvent.Types.VsPluginEventType.DebugEvent, launch.Type);
             Assert.Equal(DebugEvent.Types.DebugEventType.DebugEventLaunchSuccess, launch.DebugEvent.Type);
             Assert.InRange(launch.DebugEvent.DurationMs, 2000, 60000);
             Assert.Equal("s1", launch.DebugEvent.Session);
-            Assert.Equal(DebugEvent.Types.DebugEventType.DebuggingSetBreakpoint, logged[1].Item1.DebugEvent.Type);
+            Assert.Equal(DebugEvent.Types.DebugEventType.DebuggingSetBreakpoint, logged[1].DebugEvent.Type);
             Assert.Equal(DebugEvent.Types.DebugEventType.UnknownDebugEventType, reporter.DebugEvent.Type);
         }
 
