@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Debugger.Common;
@@ -32,51 +31,35 @@ namespace Debugger.Tests
                 Task.FromResult(new GetThreadAtIndexResponse { Thread = new GrpcSbThread { Id = 100 + request.Index } });
         }
 
-        private static T Call<T>(ServerServiceDefinition service, Func<Channel, T> call)
+        [Fact]
+        public void ServicesAnswerThroughGeneratedClients()
         {
-            var server = new Server { Services = { service }, Ports = { new ServerPort("localhost", 0, ServerCredentials.Insecure) } };
+            var server = new Server
+            {
+                Services = { SbSectionRpcService.BindService(new Sections()), SbProcessRpcService.BindService(new Process()) },
+                Ports = { new ServerPort("localhost", 0, ServerCredentials.Insecure) },
+            };
             server.Start();
             var channel = new Channel("localhost", server.Ports.Single().BoundPort, ChannelCredentials.Insecure);
             try
             {
-                return call(channel);
+                var sections = new SbSectionRpcService.SbSectionRpcServiceClient(channel);
+                var section = new GrpcSbSection { Id = 5 };
+                Assert.Equal(0x2005UL, sections.GetLoadAddress(new GetLoadAddressRequest { Section = section, Target = new GrpcSbTarget { Id = 2 } }).LoadAddress);
+                Assert.Equal(0x50UL, sections.GetFileAddress(new GetFileAddressRequest { Section = section }).FileAddress);
+
+                var processes = new SbProcessRpcService.SbProcessRpcServiceClient(channel);
+                var process = new GrpcSbProcess { Id = 7 };
+                Assert.Equal(3, processes.GetNumThreads(new GetNumThreadsRequest { Process = process }).NumberThreads);
+                Assert.Equal(102, processes.GetThreadAtIndex(new GetThreadAtIndexRequest { Process = process, Index = 2 }).Thread.Id);
+                Assert.Equal(StatusCode.Unimplemented,
+                    Assert.Throws<RpcException>(() => processes.Kill(new KillRequest { Process = process })).StatusCode);
             }
             finally
             {
                 channel.ShutdownAsync().Wait();
                 server.ShutdownAsync().Wait();
             }
-        }
-
-        [Fact]
-        public void RegeneratedServiceAnswersThroughGeneratedClient()
-        {
-            var (load, file) = Call(SbSectionRpcService.BindService(new Sections()), channel =>
-            {
-                var client = new SbSectionRpcService.SbSectionRpcServiceClient(channel);
-                var section = new GrpcSbSection { Id = 5 };
-                return (client.GetLoadAddress(new GetLoadAddressRequest { Section = section, Target = new GrpcSbTarget { Id = 2 } }).LoadAddress,
-                        client.GetFileAddress(new GetFileAddressRequest { Section = section }).FileAddress);
-            });
-            Assert.Equal(0x2005UL, load);
-            Assert.Equal(0x50UL, file);
-        }
-
-        [Fact]
-        public void WrittenServiceAnswersThroughGeneratedClient()
-        {
-            var (count, thread, error) = Call(SbProcessRpcService.BindService(new Process()), channel =>
-            {
-                var client = new SbProcessRpcService.SbProcessRpcServiceClient(channel);
-                var process = new GrpcSbProcess { Id = 7 };
-                var unserved = Assert.Throws<RpcException>(() => client.Kill(new KillRequest { Process = process }));
-                return (client.GetNumThreads(new GetNumThreadsRequest { Process = process }).NumberThreads,
-                        client.GetThreadAtIndex(new GetThreadAtIndexRequest { Process = process, Index = 2 }).Thread.Id,
-                        unserved.StatusCode);
-            });
-            Assert.Equal(3, count);
-            Assert.Equal(102, thread);
-            Assert.Equal(StatusCode.Unimplemented, error);
         }
 
         [Fact]
