@@ -1,45 +1,54 @@
 using System;
+using System.Runtime.Serialization;
 using ExtensionCommon;
-using Google.VisualStudio.Android.Common;
 using Google.VisualStudio.ExtensionCommon;
 using Xunit;
 
 namespace Google.VisualStudio.ExtensionCommon.Tests
 {
-    /// <summary>
-    /// OptionsPage itself needs Visual Studio's shell, so these tests take the two steps that each
-    /// of its IExtensionOptions getters takes: the DEFAULT flag's alias, then the conversion by
-    /// member name to the read-only enum.
-    /// </summary>
     public class OptionsTests
     {
-        private static TResult Resolve<TFlag, TResult>(TFlag flag) where TFlag : struct, Enum where TResult : struct, Enum
-        {
-            return EnumValueAliasAttribute.GetAliasOrValue(flag).ConvertTo<TResult>();
-        }
+        /// <summary>
+        /// The page without its constructor, which needs Visual Studio's shell; its getters only
+        /// read the option properties.
+        /// </summary>
+        private static OptionsPage CreatePage() => (OptionsPage)FormatterServices.GetUninitializedObject(typeof(OptionsPage));
 
         [Fact]
         public void DefaultOfEveryOptionResolvesToItsAlias()
         {
-            Assert.Equal(ApplyChanges.ENABLED, Resolve<ApplyChangesFlag, ApplyChanges>(ApplyChangesFlag.DEFAULT));
-            Assert.Equal(AsyncInterfaces.ENABLED, Resolve<AsyncInterfacesFlag, AsyncInterfaces>(AsyncInterfacesFlag.DEFAULT));
-            Assert.Equal(TracepointLogInjection.ENABLED,
-                Resolve<TracepointLogInjectionFlag, TracepointLogInjection>(TracepointLogInjectionFlag.DEFAULT));
-            Assert.Equal(GamesOnlyAccepted.No, Resolve<GamesOnlyAcceptedFlag, GamesOnlyAccepted>(GamesOnlyAcceptedFlag.DEFAULT));
-            Assert.Equal(LLDBVisualizerSupport.ENABLED,
-                Resolve<LLDBVisualizerSupportFlag, LLDBVisualizerSupport>(LLDBVisualizerSupportFlag.DEFAULT));
-            Assert.Equal(UpdateChannel.Stable, Resolve<UpdateChannelFlag, UpdateChannel>(UpdateChannelFlag.DEFAULT));
-            Assert.Equal(UseAdbLib.Yes, Resolve<UseAdbLibFlag, UseAdbLib>(UseAdbLibFlag.DEFAULT));
+            var page = CreatePage();
+            page.ApplyChangesOption = ApplyChangesFlag.DEFAULT;
+            page.AsyncInterfacesOption = AsyncInterfacesFlag.DEFAULT;
+            page.TracepointLogInjectionOption = TracepointLogInjectionFlag.DEFAULT;
+            page.GamesOnlyAcceptedOption = GamesOnlyAcceptedFlag.DEFAULT;
+            page.NatvisOption = LLDBVisualizerSupportFlag.DEFAULT;
+            page.UpdateChannelOption = UpdateChannelFlag.DEFAULT;
+            page.UseAdbLibOption = UseAdbLibFlag.DEFAULT;
+            IExtensionOptions options = page;
+
+            Assert.Equal(ApplyChanges.ENABLED, options.ApplyChanges);
+            Assert.Equal(AsyncInterfaces.ENABLED, options.AsyncInterfaces);
+            Assert.Equal(TracepointLogInjection.ENABLED, options.TracepointLogInjection);
+            Assert.Equal(GamesOnlyAccepted.No, options.GamesOnlyAccepted);
+            Assert.Equal(LLDBVisualizerSupport.ENABLED, options.LLDBVisualizerSupport);
+            Assert.Equal(UpdateChannel.Stable, options.UpdateChannel);
+            Assert.Equal(UseAdbLib.Yes, options.UseAdbLib);
         }
 
         [Fact]
         public void ChosenValuesConvertByNameNotByNumber()
         {
+            var page = CreatePage();
+            page.UpdateChannelOption = UpdateChannelFlag.CANARY;
+            page.NatvisOption = LLDBVisualizerSupportFlag.DISABLED;
+            page.GamesOnlyAcceptedOption = GamesOnlyAcceptedFlag.NO;
+            IExtensionOptions options = page;
+
             // CANARY is 2 and Canary 0; DISABLED is 3 and 0; NO is 2 and No 1.
-            Assert.Equal(UpdateChannel.Canary, Resolve<UpdateChannelFlag, UpdateChannel>(UpdateChannelFlag.CANARY));
-            Assert.Equal(LLDBVisualizerSupport.DISABLED,
-                Resolve<LLDBVisualizerSupportFlag, LLDBVisualizerSupport>(LLDBVisualizerSupportFlag.DISABLED));
-            Assert.Equal(GamesOnlyAccepted.No, Resolve<GamesOnlyAcceptedFlag, GamesOnlyAccepted>(GamesOnlyAcceptedFlag.NO));
+            Assert.Equal(UpdateChannel.Canary, options.UpdateChannel);
+            Assert.Equal(LLDBVisualizerSupport.DISABLED, options.LLDBVisualizerSupport);
+            Assert.Equal(GamesOnlyAccepted.No, options.GamesOnlyAccepted);
         }
 
         [Fact]
