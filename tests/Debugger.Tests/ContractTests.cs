@@ -11,7 +11,7 @@ namespace Debugger.Tests
 {
     public class ContractTests
     {
-        /// <summary>A section service over regenerated messages: the load address is the target's id plus the section's.</summary>
+        /// <summary>A section service over regenerated messages: the load address is 0x1000 times the target's id plus the section's.</summary>
         private class Sections : SbSectionRpcService.SbSectionRpcServiceBase
         {
             public override Task<GetLoadAddressResponse> GetLoadAddress(GetLoadAddressRequest request, ServerCallContext context) =>
