@@ -100,8 +100,6 @@ namespace Community.VisualStudio.Toolkit
         public enum VSOutputWindowPane
         {
             Build,
-            Debug,
-            General,
         }
 
         /// <summary>
@@ -122,19 +120,7 @@ namespace Community.VisualStudio.Toolkit
         public async Task<OutputWindowPane> GetOutputWindowPaneAsync(VSOutputWindowPane pane)
         {
             var outputWindow = await VS.GetRequiredServiceAsync<SVsOutputWindow, IVsOutputWindow>();
-            Guid guid;
-            switch (pane)
-            {
-                case VSOutputWindowPane.Build:
-                    guid = VSConstants.OutputWindowPaneGuid.BuildOutputPane_guid;
-                    break;
-                case VSOutputWindowPane.Debug:
-                    guid = VSConstants.OutputWindowPaneGuid.DebugPane_guid;
-                    break;
-                default:
-                    guid = VSConstants.OutputWindowPaneGuid.GeneralPane_guid;
-                    break;
-            }
+            var guid = VSConstants.OutputWindowPaneGuid.BuildOutputPane_guid;
             return ErrorHandler.Succeeded(outputWindow.GetPane(ref guid, out var found)) && found != null
                 ? new OutputWindowPane(found)
                 : null;

@@ -9,6 +9,7 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Community.VisualStudio.Toolkit;
 using Microsoft.VisualStudio.Threading;
 using Microsoft.Win32;
+using IAsyncDisposable = Microsoft.VisualStudio.Threading.IAsyncDisposable;
 
 namespace Google.VisualStudio.Android.Common
 {
@@ -21,7 +22,7 @@ namespace Google.VisualStudio.Android.Common
         /// Wraps the removal callback, so callers can remove the bar without holding the UI element
         /// or cookie.
         /// </summary>
-        private class InfoBarDisposer : Microsoft.VisualStudio.Threading.IAsyncDisposable
+        private class InfoBarDisposer : IAsyncDisposable
         {
             private Func<Task> _action;
 
@@ -46,7 +47,7 @@ namespace Google.VisualStudio.Android.Common
         /// or false if you don't. If null, you *must* have at least one action or dismiss button or you will not be able to remove the bar.
         /// </param>
         /// <returns>An IAsyncDisposer to remove the bar. Must be disposed.</returns>
-        public static async Task<Microsoft.VisualStudio.Threading.IAsyncDisposable> ShowInfoBarAsync(
+        public static async Task<IAsyncDisposable> ShowInfoBarAsync(
             string message, ImageMoniker icon, bool showDismissButton = true, IDictionary<string, Func<bool>> actions = null)
         {
             // Both lookups switch to the main thread and throw if the service is missing, so the
