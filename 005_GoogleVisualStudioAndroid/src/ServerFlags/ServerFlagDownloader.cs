@@ -49,7 +49,7 @@ namespace Google.VisualStudio.Android.ServerFlags
                 {
                     // Only flags whose packed value is a Survey message are kept. All other flags
                     // are skipped.
-                    if (flag.ServerFlag?.ProtoValue?.Is(Wireless.Android.Devtools.ServerFlags.Protos.Survey.Descriptor) == true)
+                    if (flag.ServerFlag != null && flag.ServerFlag.ProtoValue != null && flag.ServerFlag.ProtoValue.Is(Wireless.Android.Devtools.ServerFlags.Protos.Survey.Descriptor))
                     {
                         _surveyModel.AddQuestion(flag.ServerFlag.ProtoValue.Unpack<Wireless.Android.Devtools.ServerFlags.Protos.Survey>());
                     }
