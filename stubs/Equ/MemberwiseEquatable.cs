@@ -39,12 +39,6 @@ namespace Equ
             }
         }
 
-        public static bool operator ==(MemberwiseEquatable<T> left, MemberwiseEquatable<T> right) =>
-            left is null ? right is null : left.Equals(right as T);
-
-        public static bool operator !=(MemberwiseEquatable<T> left, MemberwiseEquatable<T> right) =>
-            !(left == right);
-
         private static bool FieldEquals(object a, object b)
         {
             if (a is IEnumerable sequenceA && !(a is string) && b is IEnumerable sequenceB)

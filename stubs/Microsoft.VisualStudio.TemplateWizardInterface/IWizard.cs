@@ -18,13 +18,6 @@ namespace Microsoft.VisualStudio.TemplateWizard
     /// <summary>Thrown by a wizard to stop the template engine without an error.</summary>
     public class WizardCancelledException : Exception
     {
-        public WizardCancelledException()
-        {
-        }
-
-        public WizardCancelledException(string message) : base(message)
-        {
-        }
     }
 
     /// <summary>Called by the template engine while it runs a template.</summary>
