@@ -26,7 +26,6 @@ namespace Microsoft.VisualStudio.ProjectSystem.Debug
     public enum DebugLaunchOperation
     {
         CreateProcess = 0,
-        AlreadyRunning = 1,
     }
 
     /// <summary>One target for Visual Studio's debugger.</summary>
@@ -34,7 +33,6 @@ namespace Microsoft.VisualStudio.ProjectSystem.Debug
     {
         string Executable { get; }
         DebugLaunchOptions LaunchOptions { get; }
-        DebugLaunchOperation LaunchOperation { get; }
         Guid LaunchDebugEngineGuid { get; }
 
         /// <summary>Handed to the debug engine as it is (its LaunchSuspended options).</summary>
@@ -106,9 +104,7 @@ namespace Microsoft.VisualStudio.ProjectSystem.VS.Debug
                 ?? throw new InvalidOperationException("Visual Studio's debugger is not available.");
             var targets = launchSettings.Select(settings => new VsDebugTargetInfo4
             {
-                dlo = (uint)(settings.LaunchOperation == DebugLaunchOperation.AlreadyRunning
-                    ? DEBUG_LAUNCH_OPERATION.DLO_AlreadyRunning
-                    : DEBUG_LAUNCH_OPERATION.DLO_CreateProcess),
+                dlo = (uint)DEBUG_LAUNCH_OPERATION.DLO_CreateProcess,
                 bstrExe = settings.Executable,
                 bstrOptions = settings.Options,
                 guidLaunchDebugEngine = settings.LaunchDebugEngineGuid,

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
-using System.Linq;
 using Microsoft.VisualStudio.ProjectSystem.Properties;
 using Microsoft.VisualStudio.Threading;
 
@@ -52,11 +51,9 @@ namespace Microsoft.VisualStudio.ProjectSystem
         public ProjectThreadingPolicy ThreadingPolicy { get; }
     }
 
-    /// <summary>The projects loaded in the host.</summary>
+    /// <summary>The projects loaded in the host (none here: the host loads them).</summary>
     public class ProjectService
     {
-        private readonly List<UnconfiguredProject> _loadedProjects = new List<UnconfiguredProject>();
-
         public ProjectService(ProjectServices services)
         {
             Services = services;
@@ -64,12 +61,7 @@ namespace Microsoft.VisualStudio.ProjectSystem
 
         public ProjectServices Services { get; }
 
-        public IEnumerable<UnconfiguredProject> LoadedUnconfiguredProjects => _loadedProjects.ToList();
-
-        public void Load(UnconfiguredProject project)
-        {
-            _loadedProjects.Add(project);
-        }
+        public IEnumerable<UnconfiguredProject> LoadedUnconfiguredProjects { get; } = Array.Empty<UnconfiguredProject>();
     }
 
     public class UnconfiguredProjectServices
