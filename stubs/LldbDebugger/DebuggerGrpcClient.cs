@@ -47,13 +47,6 @@ namespace Google.VisualStudio.Android.Debugger.DebuggerGrpcClient
     /// <summary>The connection to the debugger server.</summary>
     public class GrpcConnection
     {
-        private readonly PipeCallInvoker _callInvoker;
-
-        internal GrpcConnection(PipeCallInvoker callInvoker)
-        {
-            _callInvoker = callInvoker;
-        }
-
         /// <summary>Raised when a call to the server fails.</summary>
         public event Action<RpcException> RpcException;
 
@@ -73,6 +66,6 @@ namespace Google.VisualStudio.Android.Debugger.DebuggerGrpcClient
         {
         }
 
-        public GrpcConnection Create(PipeCallInvoker callInvoker) => new GrpcConnection(callInvoker);
+        public GrpcConnection Create(PipeCallInvoker callInvoker) => new GrpcConnection();
     }
 }

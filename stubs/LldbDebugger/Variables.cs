@@ -28,27 +28,19 @@ namespace Google.VisualStudio.Android.Debugger.Variables
 
     public class LLDBVariableInformationFactory : IVariableInformationFactory
     {
-        private readonly RemoteValueChildAdapter.Factory _childAdapterFactory;
-        private VarInfoBuilder _varInfoBuilder;
-
         public LLDBVariableInformationFactory(RemoteValueChildAdapter.Factory childAdapterFactory)
         {
-            _childAdapterFactory = childAdapterFactory;
         }
 
         public void SetVarInfoBuilder(VarInfoBuilder varInfoBuilder)
         {
-            _varInfoBuilder = varInfoBuilder;
         }
     }
 
     public class VarInfoBuilder
     {
-        private readonly IVariableInformationFactory _varInfoFactory;
-
         public VarInfoBuilder(IVariableInformationFactory varInfoFactory)
         {
-            _varInfoFactory = varInfoFactory;
         }
     }
 
@@ -76,12 +68,9 @@ namespace Google.VisualStudio.Android.Debugger.Variables
     {
         public class Factory
         {
-            private CreateDebugPropertyDelegate _createDebugProperty;
-
             /// <summary>Hands in the property creator, which itself needs this factory.</summary>
             public void Initialize(CreateDebugPropertyDelegate createDebugProperty)
             {
-                _createDebugProperty = createDebugProperty;
             }
         }
     }
