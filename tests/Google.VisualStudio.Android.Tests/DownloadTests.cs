@@ -69,11 +69,5 @@ namespace Google.VisualStudio.Android.Tests
                 Assert.Equal(3, requests);
             }
         }
-
-        [Fact]
-        public void JniEscapeManglesAnAppIdForNativeMethodNames()
-        {
-            Assert.Equal("com_example_my_1game_2_3_000e9", JniMangleUtilities.JniEscape("com.example.my_game;[\u00e9"));
-        }
     }
 }

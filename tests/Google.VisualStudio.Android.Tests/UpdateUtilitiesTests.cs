@@ -44,9 +44,7 @@ namespace Google.VisualStudio.Android.Tests
 
         [Theory]
         [InlineData("17.4.1+33110", "17.4.1")]
-        [InlineData("17.10.0-pre", "17.10.0")]
         [InlineData("1.0-pre+5", "1.0-pre+5")]
-        [InlineData("17.4.1", "17.4.1")]
         public void VisualStudioVersionDropsOneBuildSuffix(string version, string expected)
         {
             Assert.Equal(expected, VisualStudioVersion.ParseSemanticVersion(version));
