@@ -19,7 +19,7 @@ namespace Google.VisualStudio.Android
             ConfiguredProject = configuredProject;
         }
 
-        internal ConfiguredProject ConfiguredProject { get; }
+        private ConfiguredProject ConfiguredProject { get; }
 
         internal async Task<ConfigurationAndroidGeneral> GetConfigurationAndroidGeneralPropertiesAsync()
         {
