@@ -56,12 +56,7 @@ namespace Google.VisualStudio.Android.Common
 
             public ICancelableTask Create(string title, Func<ICancelableTask, Task> work)
             {
-                return new CancelableTask<bool>(_joinableTaskContext, _progressDialogFactory, title,
-                    async task =>
-                    {
-                        await work(task);
-                        return true;
-                    });
+                return new CancelableTask(_joinableTaskContext, _progressDialogFactory, title, work);
             }
 
             public ICancelableTask<T> Create<T>(string title, Func<ICancelableTask, Task<T>> work)
@@ -91,6 +86,9 @@ namespace Google.VisualStudio.Android.Common
 
         public IProgress<string> Progress { get; }
 
+        /// <summary>The work, once Run has started it.</summary>
+        protected Task WorkTask { get; private set; }
+
         public bool IsCanceled => _canceled.Task.IsCompleted;
 
         public void Abort(Exception reason)
@@ -106,7 +104,7 @@ namespace Google.VisualStudio.Android.Common
             {
                 return _joinableTaskContext.Factory.Run(async () =>
                 {
-                    Task work = _work(this);
+                    Task work = WorkTask = _work(this);
                     Task first = await Task.WhenAny(work, _aborted.Task, _canceled.Task);
                     if (first == _aborted.Task)
                     {
@@ -128,25 +126,10 @@ namespace Google.VisualStudio.Android.Common
     {
         internal CancelableTask(JoinableTaskContext joinableTaskContext, ProgressDialog.Factory progressDialogFactory,
             string title, Func<ICancelableTask, Task<T>> work)
-            : this(joinableTaskContext, progressDialogFactory, title, work, new ResultHolder())
+            : base(joinableTaskContext, progressDialogFactory, title, work)
         {
         }
 
-        private CancelableTask(JoinableTaskContext joinableTaskContext, ProgressDialog.Factory progressDialogFactory,
-            string title, Func<ICancelableTask, Task<T>> work, ResultHolder holder)
-            : base(joinableTaskContext, progressDialogFactory, title,
-                async task => holder.Value = await work(task))
-        {
-            _holder = holder;
-        }
-
-        private readonly ResultHolder _holder;
-
-        public T Result => _holder.Value;
-
-        private class ResultHolder
-        {
-            public T Value;
-        }
+        public T Result => ((Task<T>)WorkTask).Result;
     }
 }
