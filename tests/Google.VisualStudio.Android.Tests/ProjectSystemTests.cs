@@ -113,26 +113,6 @@ namespace Google.VisualStudio.Android.Tests
             Assert.Equal("com.example/.Main", (await provider.TryCreateEnumValueAsync("com.example/.Main")).Name);
         }
 
-        private class EventSource : IEventSource
-        {
-            public event BuildMessageEventHandler MessageRaised;
-            public event BuildErrorEventHandler ErrorRaised;
-            public event BuildWarningEventHandler WarningRaised;
-            public event BuildStartedEventHandler BuildStarted;
-            public event BuildFinishedEventHandler BuildFinished;
-            public event ProjectStartedEventHandler ProjectStarted;
-            public event ProjectFinishedEventHandler ProjectFinished;
-            public event TargetStartedEventHandler TargetStarted;
-            public event TargetFinishedEventHandler TargetFinished;
-            public event TaskStartedEventHandler TaskStarted;
-            public event TaskFinishedEventHandler TaskFinished;
-            public event CustomBuildEventHandler CustomEventRaised;
-            public event BuildStatusEventHandler StatusEventRaised;
-            public event AnyEventHandler AnyEventRaised;
-
-            public void Finish(string target, params ITaskItem[] outputs) => TargetFinished?.Invoke(this,
-                new TargetFinishedEventArgs("", "", target, "p.vcxproj", "t.targets", true, outputs));
-        }
 
         private class TaskItem : ITaskItem
         {
@@ -155,12 +135,12 @@ namespace Google.VisualStudio.Android.Tests
             Environment.CurrentDirectory = _dir;
             try
             {
-                var source = new EventSource();
+                var source = new Google.VisualStudio.BuildTracing.Tests.EventSource();
                 var logger = new IntellisenseLogger();
                 logger.Initialize(source);
                 var item = new TaskItem("-O2 -DGAME", "a.cpp;b.cpp");
-                source.Finish("GetClCommandLines", item);
-                source.Finish("ClCompile", new TaskItem("ignored", "c.cpp"));
+                source.Raise(new TargetFinishedEventArgs("", "", "GetClCommandLines", "p.vcxproj", "t.targets", true, new ITaskItem[] { item }));
+                source.Raise(new TargetFinishedEventArgs("", "", "ClCompile", "p.vcxproj", "t.targets", true, new ITaskItem[] { new TaskItem("ignored", "c.cpp") }));
                 logger.Shutdown();
 
                 var entry = Assert.Single(IntellisenseLogger.ParseLog(IntellisenseLogger.GetLogfileBaseName()));
