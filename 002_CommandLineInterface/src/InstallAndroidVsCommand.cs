@@ -165,7 +165,11 @@ namespace CommandLineInterface
             }
 
             // Only the user-level Path is read and rewritten, never the machine Path.
-            var path = Environment.GetEnvironmentVariable("Path", EnvironmentVariableTarget.User);
+            string path;
+            using (RegistryKey environmentKey = Registry.CurrentUser.OpenSubKey("Environment"))
+            {
+                path = environmentKey?.GetValue("Path", "", RegistryValueOptions.DoNotExpandEnvironmentNames) as string ?? "";
+            }
             var folders = path.Split(';');
             var pathElements = folders
                 .Select((folder, index) => new PathElement(folder, ToolExistsInFolder(folder, tool)))
