@@ -113,6 +113,10 @@ namespace Google.DeployService
                     }
                     catch (RpcException e)
                     {
+                        if (State == DeployServiceState.UserStopped)
+                        {
+                            return new T();
+                        }
                         State = DeployServiceState.Stopped;
                         LogManager.GetLogger().Error(e.Message);
                         // Relaunches the helper even after the last attempt, before falling
