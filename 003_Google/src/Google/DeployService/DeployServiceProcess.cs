@@ -81,7 +81,7 @@ namespace Google.DeployService
                 args.AddRange(new[] { "-jar", $"\"{curDir}\\Resources\\deploy.service_deploy.jar\"",
                                  "com.android.deploy.service.DeployServiceMain",
                                  $"--port {_port}",
-                                 "--adbPath " + adb });
+                                 $"--adbPath \"{adb}\"" });
 
                 _process = ProcessWrapper.Create(javaPath, String.Join(" ", args), null, null, null, false, true, true, true);
                 _process.StdoutListeners += StdoutListeners;
