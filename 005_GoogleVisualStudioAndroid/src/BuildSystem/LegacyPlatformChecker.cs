@@ -28,6 +28,9 @@ namespace Google.VisualStudio.Android.BuildSystem
     private static readonly ConcurrentQueue<IAsyncDisposable> PreviousBannerDisposers =
         new ConcurrentQueue<IAsyncDisposable>();
 
+    // Held so the DTE events wrapper stays alive and its handlers keep firing.
+    private static EnvDTE.SolutionEvents SolutionEventsReference;
+
     /// <summary>
     /// Checks the solution open at startup, then repeats the check every time a solution is opened.
     /// </summary>
@@ -38,7 +41,8 @@ namespace Google.VisualStudio.Android.BuildSystem
       var visualStudio2017 = DteUtilities.GetDte();
       // The DTE event subscription below is made from the main thread.
       await joinableTaskContext.Factory.SwitchToMainThreadAsync();
-      visualStudio2017.Events.SolutionEvents.Opened += () =>
+      SolutionEventsReference = SolutionEventsReference ?? visualStudio2017.Events.SolutionEvents;
+      SolutionEventsReference.Opened += () =>
           joinableTaskContext.Factory.RunAsync(() =>
               new LegacyPlatformChecker().DisplayBannerForLegacyProjectAsync(joinableTaskContext)
       );
@@ -52,7 +56,8 @@ namespace Google.VisualStudio.Android.BuildSystem
       var visualStudio2017 = DteUtilities.GetDte();
       // Each check adds one more BeforeClosing handler. They all drain the same shared queue, and
       // draining an empty queue does nothing.
-      visualStudio2017.Events.SolutionEvents.BeforeClosing += () =>
+      SolutionEventsReference = SolutionEventsReference ?? visualStudio2017.Events.SolutionEvents;
+      SolutionEventsReference.BeforeClosing += () =>
           joinableTaskContext.Factory.RunAsync(DisposeExistingBannersAsync)
       ;
 
