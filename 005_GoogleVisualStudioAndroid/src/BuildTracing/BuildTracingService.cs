@@ -129,6 +129,7 @@ namespace Google.VisualStudio.Android.BuildTracing
           .Where(e => e is TargetStartedEventArgs || e is TargetFinishedEventArgs)
           .GroupBy(e => Tuple.Create(e.BuildEventContext.ProjectContextId,
                                      e.BuildEventContext.TargetId))
+          .Where(g => g.Any(it => it is TargetStartedEventArgs) && g.Any(it => it is TargetFinishedEventArgs))
           .OrderByDescending(CalculateTargetDuration)
           .Take(10)
           .ToArray();
