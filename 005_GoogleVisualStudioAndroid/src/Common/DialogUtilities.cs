@@ -93,9 +93,8 @@ namespace Google.VisualStudio.Android.Common
             // Accomplish using Dispatcher, otherwise just show this message normally
             if (!Application.Current.Dispatcher.CheckAccess())
             {
-                // Off the dispatcher thread the dialog is never shown. The message is flattened to
-                // text and traced, and false is returned, which callers cannot tell apart from a
-                // No.
+                // Off the dispatcher thread the message is flattened to text and traced, and the
+                // dialog is then shown on the dispatcher thread.
                 var builder = new StringBuilder();
 
                 foreach (var message in config.Message)
@@ -117,10 +116,10 @@ namespace Google.VisualStudio.Android.Common
                     }
                 }
 
-                Trace.WriteLine($"Cannot show error dialog on current thread.{System.Environment.NewLine}" +
+                Trace.WriteLine($"Dispatching error dialog to the UI thread.{System.Environment.NewLine}" +
                                 $"Error dialog message: {builder}");
 
-                return false;
+                return Application.Current.Dispatcher.Invoke(() => Show(config));
             }
 
             // Reached only on the dispatcher thread.
