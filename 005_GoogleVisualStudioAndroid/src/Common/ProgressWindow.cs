@@ -16,6 +16,8 @@ namespace Google.VisualStudio.Android.Common
         public CancellationToken CancellationToken => _internalToken.Token;
         private readonly CancellationTokenSource _internalToken = new CancellationTokenSource();
         private ThreadedWaitDialogHelper.Session _session;
+        private readonly object _lock = new object();
+        private bool _disposed;
 
         public ProgressWindow(ThreadedWaitDialogProgressData data)
         {
@@ -36,15 +38,31 @@ namespace Google.VisualStudio.Android.Common
 
             await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
             var factory = await ServiceProvider.GetGlobalServiceAsync<SVsThreadedWaitDialogFactory, IVsThreadedWaitDialogFactory>();
-            _session = ThreadedWaitDialogHelper.StartWaitDialog(factory, "Android Game Development Extension", data);
+            lock (_lock)
+            {
+                if (_disposed)
+                {
+                    return;
+                }
 
-            // Cancelling from the dialog also cancels CancellationToken, so callers that watch it
-            // stop as well.
-            _session.UserCancellationToken.Register(_internalToken.Cancel);
+                _session = ThreadedWaitDialogHelper.StartWaitDialog(factory, "Android Game Development Extension", data);
+
+                // Cancelling from the dialog also cancels CancellationToken, so callers that watch it
+                // stop as well.
+                _session.UserCancellationToken.Register(_internalToken.Cancel);
+            }
         }
 
         public void Dispose()
         {
+            ThreadedWaitDialogHelper.Session session;
+            lock (_lock)
+            {
+                _disposed = true;
+                session = _session;
+                _session = null;
+            }
+
             try
             {
                 _internalToken.Cancel();
@@ -55,8 +73,7 @@ namespace Google.VisualStudio.Android.Common
                 _internalToken.Dispose();
             }
 
-            _session?.Dispose();
-            _session = null;
+            session?.Dispose();
         }
     }
 }
