@@ -314,6 +314,7 @@ namespace Google.VisualStudio.Android.Debugger
                 // dialog. An exception thrown here, including one from the retry install after
                 // uninstalling, leaves the lambda and reaches the catch around installTask.Run
                 // below.
+                bool installAborted = false;
                 var installTask = cancelableTaskFactory.Create(
                     "Installing APK...", async task =>
                     {
@@ -328,6 +329,7 @@ namespace Google.VisualStudio.Android.Debugger
                         catch (DeviceService.InstallAbortedException)
                         {
                             // This is not a real error condition and does not require surfacing an error dialog.
+                            installAborted = true;
                             runStats.EndLaunchTasks();
                             runStats.Abort();
                             return;
@@ -347,6 +349,7 @@ namespace Google.VisualStudio.Android.Debugger
                             // first so it stays paired with BeginLaunchTasks.
                             if (!await DialogUtilities.Instance.ShowYesNoAsync(message, "Failed to Install APK"))
                             {
+                                installAborted = true;
                                 runStats.EndLaunchTasks();
                                 runStats.Abort();
                                 return;
@@ -370,6 +373,10 @@ namespace Google.VisualStudio.Android.Debugger
                         _logger.Info("Aborting APK install because the user canceled it");
                         runStats.EndLaunchTasks();
                         runStats.Fail();
+                        return;
+                    }
+                    if (installAborted)
+                    {
                         return;
                     }
                 }
