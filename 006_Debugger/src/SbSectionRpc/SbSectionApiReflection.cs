@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Debugger.SbSectionRpc {
 
   /// <summary>Holder for reflection information generated from SbSectionApi.proto</summary>
-  public static class SbSectionApiReflection {
+  public static partial class SbSectionApiReflection {
 
     #region Descriptor
     /// <summary>File descriptor for SbSectionApi.proto</summary>
