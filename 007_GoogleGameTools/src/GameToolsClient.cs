@@ -133,8 +133,8 @@ namespace Google.GameTools {
       // useLegacyAdb is true only when UseAdbLib is No. The two branches set the three ddmlib
       // migration flags to opposite values.
       bool useLegacyAdb = extensionOptions.GetExtensionOptions().UseAdbLib == UseAdbLib.No;
-      _logger.Info($"Launching game tools with useAdbLib={useLegacyAdb}");
-      if (useLegacyAdb) {
+      _logger.Info($"Launching game tools with useAdbLib={!useLegacyAdb}");
+      if (!useLegacyAdb) {
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.clientmanager=true");
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.idevicemanager=true");
         baseOptions.Add("-Dprocessnamemonitor.processnamemonitor.adblib.enable=true");
