@@ -138,6 +138,9 @@ namespace Google.VisualStudio.Android.Common.Analytics
             catch (IOException)
             {
             }
+            catch (UnauthorizedAccessException)
+            {
+            }
 
             if (string.IsNullOrEmpty(userId))
             {
@@ -271,10 +274,15 @@ namespace Google.VisualStudio.Android.Common.Analytics
                         var settings = JsonConvert.DeserializeObject<StudioAnalyticsSettingsData>(FileUtilities.ReadAllText(settingsPath));
                         // A file without a user id, or with an uninitialized salt skew, counts as
                         // absent.
-                        return settings.IsValid() ? settings : null;
+                        return settings != null && settings.IsValid() ? settings : null;
                     }
                 }
                 catch (IOException)
+                {
+                    // The caller then writes a new file.
+                    LogManager.GetLogger().Warning("Could not read " + settingsPath + ". Will create a new settings file from scratch.");
+                }
+                catch (JsonException)
                 {
                     // The caller then writes a new file.
                     LogManager.GetLogger().Warning("Could not read " + settingsPath + ". Will create a new settings file from scratch.");
@@ -302,10 +310,11 @@ namespace Google.VisualStudio.Android.Common.Analytics
                         if (File.Exists(settingsPath))
                         {
                             existingText = FileUtilities.ReadAllText(settingsPath);
-                            var existingJson = JObject.Parse(existingText);
-                            var existing = JsonConvert.DeserializeObject<StudioAnalyticsSettingsData>(existingText);
-                            if (existing.IsValid())
+                            // Null for an empty, unparsable or invalid file.
+                            var existing = LoadFromDisk(androidSdkHome);
+                            if (existing != null)
                             {
+                                var existingJson = JObject.Parse(existingText);
                                 // Same period: adopt the salt already on disk, so everything
                                 // writing during the period hashes with one salt.
                                 if (existing.SaltSkew == SaltSkew)
