@@ -162,13 +162,13 @@ namespace Google.VisualStudio.Android.Common.Analytics
         }
 
         /// <summary>
-        /// Milliseconds of local time counted from DateTime.MinValue, not Unix time. Stamps taken
+        /// Milliseconds of UTC time counted from the Unix epoch. Stamps taken
         /// here agree with each other; times passed to AddLaunchTask must use the same base to be
         /// comparable.
         /// </summary>
         private static long TimeNowInMs()
         {
-            return DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
 
         public void AddLaunchTask(string id, long startTimeMs, long endTimeMs, string status, ulong apkSize)
