@@ -291,6 +291,11 @@ namespace Google.VisualStudio.Android.Common.Analytics
                 Interlocked.Increment(ref _failedConnections);
                 throw new PublishingServerException(null, ex);
             }
+            catch (TaskCanceledException)
+            {
+                Interlocked.Increment(ref _failedConnections);
+                throw new PublishingServerException(null, null);
+            }
 
             // The counters are cleared only after a success status code.
             _failedConnections = 0;
