@@ -22,7 +22,7 @@ namespace Google.VisualStudio.Android.Common
                 {
                     // A relative path makes new Uri throw UriFormatException, which falls through
                     // to the plain-path branch.
-                    return Path.GetFullPath(new Uri(path).LocalPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                    return Path.GetFullPath(Path.IsPathRooted(path) ? path : new Uri(path).LocalPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                 }
                 catch (UriFormatException)
                 {
