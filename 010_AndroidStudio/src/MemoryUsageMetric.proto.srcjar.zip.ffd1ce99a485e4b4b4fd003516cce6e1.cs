@@ -1196,8 +1196,8 @@ namespace AndroidStudio {
             }
             Stats.MergeFrom(other.Stats);
           }
-          // Entries from other are added into this map.
-          instanceCountPerClassName_.Add(other.instanceCountPerClassName_);
+          // Entries from other are set into this map; a class name already present takes the count from other.
+          instanceCountPerClassName_.MergeFrom(other.instanceCountPerClassName_);
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
