@@ -194,10 +194,17 @@ namespace Google.Build.CPPTasks.Android
                     }
                 }
                 // The rewritten list, with the marker items included, replaces the switch's array
-                // before the base turns it into command-line text.
+                // while the base turns it into command-line text, and the original is then restored.
+                var originalItems = toolSwitch.TaskItemArray;
                 toolSwitch.TaskItemArray = taskItemList.ToArray();
-
-                base.GenerateCommandsAccordingToType(builder, toolSwitch, recursive, format, escapeFormat);
+                try
+                {
+                    base.GenerateCommandsAccordingToType(builder, toolSwitch, recursive, format, escapeFormat);
+                }
+                finally
+                {
+                    toolSwitch.TaskItemArray = originalItems;
+                }
                 return;
             }
 
