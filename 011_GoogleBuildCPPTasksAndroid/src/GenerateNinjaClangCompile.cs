@@ -101,7 +101,7 @@ namespace Google.Build.CPPTasks.Android {
               outputFiles,
               inputFiles,
               commandProperties: command.PropertyValues,
-              command: pathToTool.FullPath().ToForwardSlash() + " " + flags,
+              command: wrapperPrefix + pathToTool.FullPath().ToForwardSlash() + " " + flags,
               depsType: "gcc",
               depFile: "$out.d",
               extraNinjaDependencies: extraNinjaDependencies);
