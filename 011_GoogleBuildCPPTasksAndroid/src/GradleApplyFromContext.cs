@@ -151,7 +151,7 @@ namespace Google.Build.CPPTasks.Android
             // folder would be treated as a file name.
             var baseUri = new Uri(Path.GetDirectoryName(buildFile) + Path.DirectorySeparatorChar);
             var relativeUri = baseUri.MakeRelativeUri(new Uri(path));
-            var relativePath = relativeUri.OriginalString.Replace("\\", "/");
+            var relativePath = Uri.UnescapeDataString(relativeUri.OriginalString).Replace("\\", "/");
             if (isKotlin)
             {
                 return $"File(rootProject.rootDir, \"{relativePath}\").canonicalPath";
