@@ -5,6 +5,7 @@ namespace Google.Build.CPPTasks.Android.ObjectModels
     using Microsoft.Build.Framework;
     using Microsoft.Build.Utilities;
     using Newtonsoft.Json;
+    using Newtonsoft.Json.Serialization;
 
     /// <summary>
     /// Struct that represents a compile command as part of compile_commands.json file.
@@ -104,7 +105,9 @@ namespace Google.Build.CPPTasks.Android.ObjectModels
         {
             // The text is written on one line with no indentation, and a null list serializes as
             // null.
-            var outputJson = JsonConvert.SerializeObject(compileCommands);
+            var outputJson = JsonConvert.SerializeObject(
+                compileCommands,
+                new JsonSerializerSettings { ContractResolver = new CamelCasePropertyNamesContractResolver() });
             return outputJson;
         }
     }
