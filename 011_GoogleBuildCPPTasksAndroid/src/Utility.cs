@@ -173,10 +173,15 @@ namespace Google.Build.CPPTasks.Android
     }
 
     /// <summary>
-    /// Consumes nodes up to the next end tag, recursing into nested elements.
+    /// Consumes nodes up to the next end tag, recursing into nested elements. A self-closing
+    /// element has no end tag and consumes nothing further.
     /// </summary>
     private static void IgnoreXmlElement(XmlReader reader)
     {
+      if (reader.IsEmptyElement)
+      {
+        return;
+      }
       while (reader.Read())
       {
         if (reader.NodeType == XmlNodeType.EndElement)
