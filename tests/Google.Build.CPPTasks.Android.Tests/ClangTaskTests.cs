@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Google.Build.CPPTasks.Android.Tests
@@ -44,14 +45,20 @@ namespace Google.Build.CPPTasks.Android.Tests
             };
             Assert.True(archive.Execute(), engine.Log);
             Assert.Contains("lib.o", T.Run(Path.Combine(T.Bin, "llvm-ar"), "t " + library).Output);
-            var exe = Path.Combine(dir, "app");
+            var exe = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "out", "bin")).FullName, "app");
+            var sources = T.Items(Path.Combine(dir, "main.o"), library);
+            sources[1].SetMetadata("LinkWholeArchive", "true");
             var link = new ClangLink
             {
-                BuildEngine = engine, Sources = T.Items(Path.Combine(dir, "main.o"), library),
+                BuildEngine = engine, Sources = sources, WriteCompileCommandsJson = true,
                 OutputFile = exe, TrackerLogDirectory = Path.Combine(dir, "tlog"), ToolPath = T.Bin, ToolExe = "clang++",
             };
             Assert.True(link.Execute(), engine.Log);
             Assert.Equal((0, "42\n"), T.Run(exe, ""));
+            // The link's entry uses the compilation database's own keys, with the archive wrapped once.
+            var linkCommands = File.ReadAllText(Path.Combine(dir, "out", "app.link_commands.json"));
+            Assert.Contains("\"directory\":", linkCommands);
+            Assert.Single(Regex.Matches(linkCommands, "--whole-archive"));
 
             // Up to date: nothing is compiled. A changed command line rebuilds the source.
             var again = Compile(engine, lib, Path.Combine(dir, "lib.o"), Path.Combine(dir, "tlog", "lib.cpp"), Path.Combine(dir, "src"));

@@ -13,7 +13,7 @@ namespace Google.Build.CPPTasks.Android.Tests
         {
             BuildEngine = engine, BuildGradleFileDir = dir, Action = "assembleDebug", AbiFilter = "arm64-v8a",
             BuildOutputDir = Path.Combine(dir, "build", "out"), NdkVersion = "25.1", MinSdkVersion = "24", ApkName = "game.apk",
-            JniLibsSrcDir = Path.Combine(dir, "libs"), ExtraArgs = new[] { "--offline" }, MissingApplyFromAgdeGradleHandling = handling,
+            JniLibsSrcDir = Path.Combine(dir, "jni libs"), ExtraArgs = new[] { "--offline" }, MissingApplyFromAgdeGradleHandling = handling,
             MSBuildToolsPath = "/msbuild/tools", AndroidSdk = "/sdk", ToolPath = Path.GetDirectoryName(Gradlew), ToolExe = "gradlew",
         };
 
@@ -31,6 +31,7 @@ namespace Google.Build.CPPTasks.Android.Tests
             var agdeGradle = File.ReadAllText(Path.Combine(dir, ".agde", "agde.gradle"));
             Assert.Contains("ext.'MSBUILD_NDK_VERSION' = '25.1'", agdeGradle);
             Assert.Contains("ext.'MSBUILD_ANDROID_GRADLE_BUILD_OUTPUT_DIR' = new File(rootProject.rootDir, 'build/out').canonicalPath", agdeGradle);
+            Assert.Contains("new File(rootProject.rootDir, 'jni libs').canonicalPath", agdeGradle);
             Assert.Contains("gradlew: assembleDebug --offline -Pandroid.injected.build.abi=arm64-v8a", engine.Log);
             Assert.Contains("gradlew: ANDROID_HOME=/sdk", engine.Log);
             Assert.Contains("gradlew: MSBUILD_TOOLS_PATH=/msbuild/tools", engine.Log);

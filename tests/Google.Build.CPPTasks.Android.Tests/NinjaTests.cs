@@ -23,7 +23,9 @@ namespace Google.Build.CPPTasks.Android.Tests
             };
             // Stands in for the command-line tool's delete-file command.
             var agde = T.Write(dir, "agde", "#!/bin/sh\nrm -f \"$2\"\n");
-            T.Run("chmod", "+x " + agde);
+            // lib.cpp is compiled through a wrapper, with its flags on the command line.
+            var wrapper = T.Write(dir, "wrap", "#!/bin/sh\ntouch \"$0.ran\"\nexec \"$@\"\n");
+            T.Run("chmod", "+x " + agde + " " + wrapper);
             var engine = new Engine();
             var commands = new List<ITaskItem>();
             foreach (var source in sources)
@@ -34,7 +36,8 @@ namespace Google.Build.CPPTasks.Android.Tests
                     AdditionalIncludeDirectories = new[] { Path.Combine(dir, "src") }, ExtraNinjaDependencies = new string[0],
                     ToolPath = T.Bin, ToolExe = "clang++",
                 };
-                T.Set(compile, "UseResponseFile", true);
+                T.Set(compile, "UseResponseFile", source == sources[0]);
+                compile.ClangCompileWrapperExe = source == sources[1] ? wrapper : null;
                 Assert.True(compile.Execute(), engine.Log);
                 commands.AddRange(compile.Commands);
             }
@@ -73,6 +76,7 @@ namespace Google.Build.CPPTasks.Android.Tests
             var first = T.Run("ninja", "", dir);
             Assert.True(first.ExitCode == 0, first.Output);
             Assert.Equal(5, T.Run(exe, "").ExitCode);
+            Assert.True(File.Exists(wrapper + ".ran"));
             Assert.Contains("no work to do", T.Run("ninja", "", dir).Output);
 
             Thread.Sleep(1100);

@@ -15,7 +15,7 @@ namespace Google.Build.CPPTasks.Android.Tests
             T.Set(parse, "SolutionConfiguration",
                 "<SolutionConfiguration>\n" +
                 "  <ProjectConfiguration Project=\"{A}\" AbsolutePath=\"/s/game/game.vcxproj\" BuildProjectInSolution=\"True\">Debug|Android-arm64-v8a" +
-                "<ProjectDependency Project=\"{B}\" /><ProjectDependency Project=\"{C}\" /></ProjectConfiguration>\n" +
+                "<Unknown /><ProjectDependency Project=\"{B}\" /><ProjectDependency Project=\"{C}\" /></ProjectConfiguration>\n" +
                 "  <ProjectConfiguration Project=\"{B}\" AbsolutePath=\"/s/lib/lib.vcxproj\" BuildProjectInSolution=\"False\">Release|x64</ProjectConfiguration>\n" +
                 "</SolutionConfiguration>");
             Assert.True(parse.Execute());
