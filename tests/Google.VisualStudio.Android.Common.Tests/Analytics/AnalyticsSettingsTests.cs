@@ -47,6 +47,19 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
             Assert.NotEqual(0, (int)settings["saltSkew"]);
         }
 
+        [Theory]
+        [InlineData("")]
+        [InlineData("{\"userId\":")]
+        public void EmptyOrTruncatedSettingsFileIsWrittenAnew(string text)
+        {
+            var home = TestHome.NewDir();
+            File.WriteAllText(Path.Combine(home, "uid.txt"), "user-2");
+            File.WriteAllText(Path.Combine(home, "analytics.settings"), text);
+
+            Assert.Equal("user-2", Load(home).UserId);
+            Assert.Equal("user-2", (string)JObject.Parse(File.ReadAllText(Path.Combine(home, "analytics.settings")))["userId"]);
+        }
+
         [Fact]
         public void AnonymizedHashesTheSaltBeforeTheValue()
         {

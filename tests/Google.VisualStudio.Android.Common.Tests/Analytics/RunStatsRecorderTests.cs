@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using AndroidStudio;
 using Google.VisualStudio.Android.Common.Analytics;
@@ -11,6 +12,7 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
         public void FirstOutcomeLogsOneRunEvent()
         {
             var logged = new List<AndroidStudioEvent>();
+            var start = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             var recorder = new RunStatsRecorder("project.sln", (e, time) => logged.Add(e.Clone()));
             recorder.Executor = "Debug";
             recorder.BeginLaunchTasks();
@@ -26,7 +28,8 @@ namespace Google.VisualStudio.Android.Common.Tests.Analytics
             Assert.Equal("project.sln".Anonymized(), e.ProjectId);
             Assert.Equal(RunEvent.Types.Status.Success, e.RunEvent.Status);
             Assert.Equal("Debug", e.RunEvent.Executor);
-            Assert.True(e.RunEvent.EndTimestampMs >= e.RunEvent.BeginLaunchTasksTimestampMs);
+            Assert.InRange(e.RunEvent.BeginLaunchTasksTimestampMs, start, e.RunEvent.EndTimestampMs);
+            Assert.InRange(e.RunEvent.EndTimestampMs, start, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
             Assert.Equal(1234UL, e.RunEvent.LaunchTaskDetail[0].Artifact[0].Size);
             Assert.Equal(1, e.RunEvent.DeviceCount);
             Assert.Equal(DeviceInfo.Types.ApplicationBinaryInterface.Arm64V8AAbi, e.DeviceInfo.CpuAbi);
