@@ -108,6 +108,15 @@ namespace CommandLineInterface.Tests
         }
 
         [Fact]
+        public void InstallAgdeSimulatedReadsTheUserPathAndReportsTheChange()
+        {
+            var (code, output) = Run("install", "agde", "--simulate");
+            Assert.Equal(0, code);
+            var installDir = Path.GetDirectoryName(new Uri(typeof(Arguments).Assembly.CodeBase).LocalPath);
+            Assert.Contains("Adding " + installDir + " to Path", output);
+        }
+
+        [Fact]
         public void PauseWaitsForAKeyAfterTheCommand()
         {
             var writer = new StringWriter();
