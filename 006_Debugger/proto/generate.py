@@ -29,7 +29,7 @@ def varint(n):
 held = set()
 for f in glob.glob(os.path.join(src, '**', '*.cs'), recursive=True):
     text = open(f, encoding='utf-8-sig').read()
-    if text.startswith(GEN) or f.endswith('.2.cs'):
+    if text.startswith(GEN) or f.endswith('.BrokenCopy.cs'):
         continue
     ns = re.search(r'namespace\s+([\w.]+)', text).group(1)
     held.update((ns, n) for n in re.findall(r'\b(?:class|enum)\s+(\w+)', text))
