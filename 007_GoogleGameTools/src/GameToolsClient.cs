@@ -129,10 +129,10 @@ namespace Google.GameTools {
       // line.
       baseOptions.Add("-Dprofiler.task.based.ux=false");
 
-      var extensionOptions = Package.GetGlobalService(typeof(AgdeService)) as AgdeService;
+      var agdeService = Package.GetGlobalService(typeof(AgdeService)) as AgdeService;
       // useLegacyAdb is true only when UseAdbLib is No. The two branches set the three ddmlib
       // migration flags to opposite values.
-      bool useLegacyAdb = extensionOptions.GetExtensionOptions().UseAdbLib == UseAdbLib.No;
+      bool useLegacyAdb = agdeService.GetExtensionOptions().UseAdbLib == UseAdbLib.No;
       _logger.Info($"Launching game tools with useAdbLib={!useLegacyAdb}");
       if (!useLegacyAdb) {
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.clientmanager=true");
