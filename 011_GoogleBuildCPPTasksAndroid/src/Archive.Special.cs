@@ -117,20 +117,20 @@ namespace Google.Build.CPPTasks.Android
                     NinjaBuildCommand.CreateNinjaModelTaskItem(
                         // https://ninja-build.org/manual.html#ref_rule
                         description: $"Linking C/C++ static library $out [{nameof(GenerateNinjaArchive)}]",
-                        outputFile: OutputFile,
-                        extraImplicitOutputs: new List<string>(),
-                        inputFiles: command.InputFileValues.ToList(),
-                        defines: command.PropertyValues,
-                        ninjaCommandLine: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} @\"{$"$out.{"rsp"}"}\" && {ranlibToolExe} -D {"$out"}\"",
+                        output: OutputFile,
+                        implicitOutputs: new List<string>(),
+                        inputs: command.InputFileValues.ToList(),
+                        properties: command.PropertyValues,
+                        command: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} @\"{$"$out.{"rsp"}"}\" && {ranlibToolExe} -D {"$out"}\"",
                         responseFile: "$out.rsp",
                         responseFileCommands, //use the possibly updated version that added our sources to it
-                        includeDepfileSection: false,
-                        invokeCommandWithCmdExe: false,
-                        stdout: null,
-                        restat: null,
-                        generator: null,
-                        dependencies: ExtraNinjaDependencies.ToList(),
-                        deps: null)
+                        @default: false,
+                        generator: false,
+                        buildComment: null,
+                        deps: null,
+                        depFile: null,
+                        orderOnlyDependencies: ExtraNinjaDependencies.ToList(),
+                        ruleComment: null)
                 };
             }
             else
@@ -142,20 +142,20 @@ namespace Google.Build.CPPTasks.Android
                     NinjaBuildCommand.CreateNinjaModelTaskItem(
                         // https://ninja-build.org/manual.html#ref_rule
                         description: $"Linking C/C++ static library $out [{nameof(GenerateNinjaArchive)}]",
-                        outputFile: OutputFile,
-                        extraImplicitOutputs: new List<string>(),
-                        inputFiles: command.InputFileValues.ToList(),
-                        defines: command.PropertyValues,
-                        ninjaCommandLine: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} {responseFileCommands} && {ranlibToolExe} -D {"$out"}\"",
+                        output: OutputFile,
+                        implicitOutputs: new List<string>(),
+                        inputs: command.InputFileValues.ToList(),
+                        properties: command.PropertyValues,
+                        command: $"{CommandShell} \"{agdeToolExe} delete-file {"$out"} && {toolExe} {responseFileCommands} && {ranlibToolExe} -D {"$out"}\"",
                         responseFile: null,
-                        responseFileCommands: null,
-                        includeDepfileSection: false,
-                        invokeCommandWithCmdExe: false,
-                        stdout: null,
-                        restat: null,
-                        generator: null,
-                        dependencies: ExtraNinjaDependencies.ToList(),
-                        deps: null)
+                        responseFileContent: null,
+                        @default: false,
+                        generator: false,
+                        buildComment: null,
+                        deps: null,
+                        depFile: null,
+                        orderOnlyDependencies: ExtraNinjaDependencies.ToList(),
+                        ruleComment: null)
                 };
             }
 

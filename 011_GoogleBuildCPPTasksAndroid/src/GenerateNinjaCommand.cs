@@ -152,20 +152,20 @@ namespace Google.Build.CPPTasks.Android
 
             Result = NinjaBuildCommand.CreateNinjaModelTaskItem(
                 description: Description,
-                outputFile: outputFile,
-                extraImplicitOutputs: implicitOutputs,
-                inputFiles: inputs,
-                defines: fileProperties,
-                ninjaCommandLine: ninjaCommandLine,
+                output: outputFile,
+                implicitOutputs: implicitOutputs,
+                inputs: inputs,
+                properties: fileProperties,
+                command: ninjaCommandLine,
                 responseFile: null,
-                responseFileCommands: null,
-                includeDepfileSection: Default,
-                invokeCommandWithCmdExe: Generator, // see https://ninja-build.org/manual.html#_generator
-                stdout: null,
-                restat: null,
-                generator: null,
-                dependencies: null,
-                deps: null);
+                responseFileContent: null,
+                @default: Default,
+                generator: Generator, // see https://ninja-build.org/manual.html#_generator
+                buildComment: null,
+                deps: null,
+                depFile: null,
+                orderOnlyDependencies: null,
+                ruleComment: null);
 
             // Always reports success. Failures surface as exceptions.
             return true;

@@ -48,20 +48,20 @@ namespace Google.Build.CPPTasks.Android
             // Outputs is treated as one path even though it is named in the plural.
             Result = NinjaBuildCommand.CreateNinjaModelTaskItem(
                 description: $"Building custom $out [{nameof(GenerateNinjaCustomTool)}]",
-                outputFile: Outputs.FullPath().ToForwardSlash().QuoteFilePathIfNecessary(),
-                extraImplicitOutputs: new System.Collections.Generic.List<string>(),
-                inputFiles: new System.Collections.Generic.List<string>() { Input.ItemSpec.FullPath().ToForwardSlash().QuoteFilePathIfNecessary() },
-                defines: new System.Collections.Generic.Dictionary<string, string>(),
-                ninjaCommandLine: command,
+                output: Outputs.FullPath().ToForwardSlash().QuoteFilePathIfNecessary(),
+                implicitOutputs: new System.Collections.Generic.List<string>(),
+                inputs: new System.Collections.Generic.List<string>() { Input.ItemSpec.FullPath().ToForwardSlash().QuoteFilePathIfNecessary() },
+                properties: new System.Collections.Generic.Dictionary<string, string>(),
+                command: command,
                 responseFile: null,
-                responseFileCommands: null,
-                includeDepfileSection: false,
-                invokeCommandWithCmdExe: false,
-                stdout: null,
-                restat: null,
-                generator: null,
-                dependencies: null,
-                deps: null);
+                responseFileContent: null,
+                @default: false,
+                generator: false,
+                buildComment: null,
+                deps: null,
+                depFile: null,
+                orderOnlyDependencies: null,
+                ruleComment: null);
             return true;
         }
     }

@@ -258,20 +258,5 @@ namespace Google.Build.CPPTasks.Android.ObjectModels
             List<string> extraNinjaDependencies = null) =>
             CreateNinjaModelTaskItem(description, output, outputs, inputs, commandProperties, command, responseFile,
                 responseFileContent, deps: depsType, depFile: depFile, orderOnlyDependencies: extraNinjaDependencies);
-
-        /// <summary>
-        /// <see cref="CreateNinjaModelTaskItem(string, string, List{string}, List{string}, Dictionary{string, string}, string, string, string, bool, bool, string, string, string, List{string}, string)"/>
-        /// under the names the archive, command and custom-tool generators use; their arguments stand in the same
-        /// places as the parameters there (includeDepfileSection is @default, invokeCommandWithCmdExe generator,
-        /// stdout buildComment, restat deps, generator depFile, dependencies orderOnlyDependencies, deps ruleComment).
-        /// </summary>
-        public static ITaskItem CreateNinjaModelTaskItem(string description, string outputFile,
-            List<string> extraImplicitOutputs, List<string> inputFiles, Dictionary<string, string> defines,
-            string ninjaCommandLine, string responseFile, string responseFileCommands, bool includeDepfileSection,
-            bool invokeCommandWithCmdExe, string stdout, string restat, string generator, IEnumerable<string> dependencies,
-            string deps) =>
-            CreateNinjaModelTaskItem(description, outputFile, extraImplicitOutputs, inputFiles, defines, ninjaCommandLine,
-                responseFile, responseFileCommands, includeDepfileSection, invokeCommandWithCmdExe, stdout, restat,
-                generator, dependencies?.ToList(), deps);
     }
 }
