@@ -363,7 +363,7 @@ namespace Google.Build.CPPTasks.Android
           MsbuildAndroidOutputApkName, applyFromContext.QuoteString(ApkName),
           MsbuildJniLibsSrcDir, applyFromContext.RepresentRelativePath(JniLibsSrcDir),
           MsbuildMSBuildToolsPath, applyFromContext.QuoteString(this.MSBuildToolsPath.Replace("\\", "/")),
-          AgdeVersion, applyFromContext.QuoteString("25.1.101"));
+          AgdeVersion, applyFromContext.QuoteString(Constants.Version));
 
       var sb = new StringBuilder(commandLineCommands);
 
@@ -383,7 +383,7 @@ namespace Google.Build.CPPTasks.Android
         properties.Add((MsbuildGradleBuildOutputDir, BuildOutputDir));
         properties.Add((MsbuildAndroidOutputApkName, ApkName));
         properties.Add((MsbuildJniLibsSrcDir, JniLibsSrcDir));
-        properties.Add((AgdeVersion, "25.1.101"));
+        properties.Add((AgdeVersion, Constants.Version));
       }
 
       foreach (var (key, value) in properties)
