@@ -1,7 +1,7 @@
 // The enums nested in AndroidStudioEvent.Types that the generated files use and no file defines:
 // protoc cannot add to the existing class, so they stand in this partial, written in protoc's
-// form. Each holds the zero member that AndroidStudioEvent.12.cs names as its default and the
-// members that callers use.
+// form. Each holds the zero member that AndroidStudioEvent.DefaultsAndTemplatesUsage.cs names as
+// its default and the members that callers use.
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
