@@ -38,7 +38,8 @@ namespace AndroidStudio {
     #endregion
 
   }
-  // The message classes of this file are left out: LaunchTaskDetail and DeviceInfo are in Studio.cs and DeviceInfo.cs.
+  // The message classes of this file are left out: LaunchTaskDetail and DeviceInfo are in
+  // LaunchTaskDetailAndStopEvent.cs and DeviceInfo.cs.
 
 }
 
