@@ -14,7 +14,7 @@ namespace Google.VisualStudio.Android.Common.Analytics
 
             return ShouldAskUserToOptInInternal(
                 AnalyticsSettings.Data.HasOptedIn,
-                "25.1.101",
+                Constants.Version,
                 () => RegistryUtilities.HasOptedInSavedAtVersion);
         }
 

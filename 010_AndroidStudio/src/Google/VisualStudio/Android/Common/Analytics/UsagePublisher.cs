@@ -76,7 +76,7 @@ namespace Google.VisualStudio.Android.Common.Analytics
                     DesktopClientInfo = new DesktopClientInfo()
                     {
                         LoggingId = userId,
-                        ApplicationBuild = "25.1.101",
+                        ApplicationBuild = Constants.Version,
                         Os = "windows",
                         OsFullVersion = Environment.OSVersion.Version.ToString(),
                         OsMajorVersion = Environment.OSVersion.Version.Major.ToString()
@@ -109,7 +109,7 @@ namespace Google.VisualStudio.Android.Common.Analytics
                 }
                 else
                 {
-                    delay = TimeSpan.FromSeconds(PublishInterval.TotalSeconds * Math.Pow(2, TotalNumberOfFailures));
+                    delay = TimeSpan.FromSeconds(PublishInterval.TotalSeconds * Math.Pow(BackOffRatio, TotalNumberOfFailures));
                 }
 
                 await Task.Delay(delay);
