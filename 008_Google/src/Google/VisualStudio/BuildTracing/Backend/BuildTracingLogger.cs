@@ -25,12 +25,12 @@ namespace Google.VisualStudio.BuildTracing.Backend
             eventSource.BuildStarted += OnBuildStarted;
             eventSource.BuildFinished += OnBuildFinished;
 
-            eventSource.ProjectStarted += OnMessageRaised;
-            eventSource.ProjectFinished += OnMessageRaised;
-            eventSource.TargetStarted += OnMessageRaised;
-            eventSource.TargetFinished += OnMessageRaised;
-            eventSource.TaskStarted += OnMessageRaised;
-            eventSource.TaskFinished += OnMessageRaised;
+            eventSource.ProjectStarted += OnStartedOrFinished;
+            eventSource.ProjectFinished += OnStartedOrFinished;
+            eventSource.TargetStarted += OnStartedOrFinished;
+            eventSource.TargetFinished += OnStartedOrFinished;
+            eventSource.TaskStarted += OnStartedOrFinished;
+            eventSource.TaskFinished += OnStartedOrFinished;
 
             // This is how we get command line arguments for each task. It's really wordy. :-/
             eventSource.MessageRaised += OnBuildMessageRaised;
@@ -56,7 +56,7 @@ namespace Google.VisualStudio.BuildTracing.Backend
             _activeBuild = null;
         }
 
-        private void OnMessageRaised(object sender, BuildEventArgs e)
+        private void OnStartedOrFinished(object sender, BuildEventArgs e)
         {
             _activeBuild.Events.Add(e);
         }

@@ -14,10 +14,10 @@ namespace Google.VisualStudio.BuildTracing.Conversion.Perfetto
             IEnumerable<TracePacket> tracePackets = TrackEventCreator.CreateTracePackets(buildEvents);
             // Enumerating runs the creator lazily; each packet gets its own sequence ID, starting
             // at 1, in yield order.
-            foreach (TracePacket trackEvent in tracePackets)
+            foreach (TracePacket tracePacket in tracePackets)
             {
-                trackEvent.TrustedPacketSequenceId = nextPacketSequenceId++;
-                trace.Packet.Add(trackEvent);
+                tracePacket.TrustedPacketSequenceId = nextPacketSequenceId++;
+                trace.Packet.Add(tracePacket);
             }
             
             return trace;
