@@ -17,7 +17,7 @@ using DebugEvent = AndroidStudio.VsPluginEvent.Types.DebugEvent;
 
 namespace Google.VisualStudio.Android.Tests
 {
-    /// <summary>Issue 10: what the launch provider and the debug engine rest on that runs without Visual Studio.</summary>
+    /// <summary>What the launch provider and the debug engine rest on that runs without Visual Studio.</summary>
     public class DebuggerTests
     {
         private static DebugEvent Session() => new DebugEvent

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Google.VisualStudio.Android.Tests
 {
-    /// <summary>Issue 9: the NDK and app-component choices, the rule classes, the APK location, IntellisenseLogger.</summary>
+    /// <summary>The NDK and app-component choices, the rule classes, the APK location, IntellisenseLogger.</summary>
     public class ProjectSystemTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "ps-" + Guid.NewGuid().ToString("N"));

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Google.VisualStudio.Android.Tests
 {
-    /// <summary>Issue 9, job 5: the shipped Android packaging templates rendered for a model.</summary>
+    /// <summary>The shipped Android packaging templates rendered for a model.</summary>
     public class TemplateTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "tpl-" + Guid.NewGuid().ToString("N"));
