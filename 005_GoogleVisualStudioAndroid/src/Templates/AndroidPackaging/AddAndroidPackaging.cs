@@ -38,7 +38,7 @@ namespace Google.VisualStudio.Android.Templates.AndroidPackaging
             var commandService = await package.GetServiceAsync(typeof(System.ComponentModel.Design.IMenuCommandService)) as OleMenuCommandService;
             if (commandService != null)
             {
-                CommandID menuCommandID = new CommandID(VsctIds.AndroidCommandSet, 1);
+                CommandID menuCommandID = new CommandID(VsctIds.AndroidCommandSet, VsctIds.AddAndroidPackagingId);
                 var menuCommand = new OleMenuCommand(MenuItemCallback, menuCommandID)
                 {
                     ParametersDescription = "$"
