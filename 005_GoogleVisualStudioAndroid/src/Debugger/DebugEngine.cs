@@ -770,7 +770,7 @@ namespace Google.VisualStudio.Android.Debugger
       // It's safe to do DTE calls on the main thread.
       _joinableTaskContext.ThrowIfNotOnMainThread();
 
-      DTE dte = (DTE)DteUtilities.GetDte();
+      DTE dte = DteUtilities.GetDte();
       Breakpoints breakpoints = dte.Debugger.Breakpoints;
       // The matching breakpoints are collected first and deleted in a second loop, so the
       // Breakpoints collection is never changed while it is being enumerated.
