@@ -12,8 +12,7 @@ namespace Google.VisualStudio.Android.BuildTracing
 
     protected override async Task InitializeCompletedAsync()
     {
-      object serviceAsync = await this.Package.GetServiceAsync(typeof(IBuildTracingService));
-      _service = serviceAsync as IBuildTracingService;
+      _service = await this.Package.GetServiceAsync(typeof(IBuildTracingService)) as IBuildTracingService;
 
       // If the service is unavailable, no handler is attached and ExecuteAsync does nothing.
       if (_service != null)

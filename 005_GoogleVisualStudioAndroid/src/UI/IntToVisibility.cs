@@ -20,8 +20,7 @@ namespace Google.VisualStudio.Android.UI
             if (value == null) return Visibility.Collapsed;
             if (!(value is int i)) return Visibility.Collapsed;
 
-            var result = GetVisibilityWithLimits(VisibleMinLimit, VisibleMaxLimit, i);
-            return result;
+            return GetVisibilityWithLimits(VisibleMinLimit, VisibleMaxLimit, i);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
