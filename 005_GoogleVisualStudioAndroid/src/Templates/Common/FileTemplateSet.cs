@@ -51,9 +51,9 @@ namespace Google.VisualStudio.Android.Templates.Common
         /// </summary>
         public static FileTemplateSet FromTemplateDirectory(string templateDirectoryPath)
         {
-            var item = new HashSet<FileTemplate>();
-            ReadDirectory(templateDirectoryPath, item, "");
-            return new FileTemplateSet(item);
+            var templates = new HashSet<FileTemplate>();
+            ReadDirectory(templateDirectoryPath, templates, "");
+            return new FileTemplateSet(templates);
         }
 
         private static void ReadDirectory(string templateDirectoryPath, HashSet<FileTemplate> templates, string prefix)
@@ -70,12 +70,12 @@ namespace Google.VisualStudio.Android.Templates.Common
             foreach (var templateFile in templateFiles)
             {
                 var templateName = Path.GetFileName(templateFile);
-                bool deferToFileSystem = false;
+                bool shouldBeOpen = false;
                 // A leading "!" and any spaces after it are stripped. The flag is passed on as
                 // ShouldBeOpen.
                 if (templateName.StartsWith("!"))
                 {
-                    deferToFileSystem = true;
+                    shouldBeOpen = true;
                     templateName = templateName.TrimStart('!', ' ');
                 }
 
@@ -102,7 +102,7 @@ namespace Google.VisualStudio.Android.Templates.Common
                 var relativePath = Template.Parse((prefix.IsNullOrEmpty() ? templateName : prefix + @"\" + templateName).Replace('$', '\\'),
                     null);
                 var content = Template.Parse(File.ReadAllText(templateFile), null);
-                templates.Add(new FileTemplate(content, relativePath, templateFile, itemType, deferToFileSystem));
+                templates.Add(new FileTemplate(content, relativePath, templateFile, itemType, shouldBeOpen));
             }
         }
 
