@@ -203,7 +203,7 @@ namespace Google.VisualStudio.Android.BuildSystem
                 }
                 var majorStr = components[0];
                 var minorStr = components[1];
-                var miniStr = new string(components[2].TakeWhile(c => c != '-').ToArray());
+                var microStr = new string(components[2].TakeWhile(c => c != '-').ToArray());
                 var suffix = new string(components[2].SkipWhile(c => c != '-').ToArray());
                 var result = new NdkVersion();
                 if (!int.TryParse(majorStr, out result.Major))
@@ -214,7 +214,7 @@ namespace Google.VisualStudio.Android.BuildSystem
                 {
                     return null;
                 }
-                if (!int.TryParse(miniStr, out result.Micro))
+                if (!int.TryParse(microStr, out result.Micro))
                 {
                     return null;
                 }
