@@ -21,10 +21,10 @@ namespace Google.VisualStudio.Android.BuildSystem
       // A relative name, so the log is created in the build process's working directory.
       // Initialize must run before Shutdown, which uses this writer.
       _writer = new StreamWriter(GetLogfileBaseName());
-      eventSource.TargetFinished += MessageRaisedHandler;
+      eventSource.TargetFinished += TargetFinishedHandler;
     }
 
-    private void MessageRaisedHandler(object sender, TargetFinishedEventArgs args)
+    private void TargetFinishedHandler(object sender, TargetFinishedEventArgs args)
     {
       if (args.TargetName == "GetClCommandLines" && args.TargetOutputs != null )
       {
@@ -75,8 +75,8 @@ namespace Google.VisualStudio.Android.BuildSystem
     public static string GetAttachParameter()
     {
       // CodeBase is a file URI; LocalPath turns it into a plain path for the /logger: switch.
-      System.Uri assemblyDir = new System.Uri(typeof(IntellisenseLogger).Assembly.CodeBase);
-      return $"/logger:\"{assemblyDir.LocalPath}\"";
+      System.Uri assemblyUri = new System.Uri(typeof(IntellisenseLogger).Assembly.CodeBase);
+      return $"/logger:\"{assemblyUri.LocalPath}\"";
     }
   }
 }
