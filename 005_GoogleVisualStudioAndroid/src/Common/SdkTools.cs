@@ -592,8 +592,8 @@ namespace Google.VisualStudio.Android.Common {
         /// Every adb call is pinned to one device with -s and a quoted serial. The last argument
         /// becomes standard input.
         /// </summary>
-        private Task<ProcessWrapper> ExecuteAdbAsync(string deviceId, string args, string stdio = null) {
-            return ExecuteAsync("Communicating with Android Debug Bridge (adb) ...", Adb, "-s \"" + deviceId + "\" " + args, stdio);
+        private Task<ProcessWrapper> ExecuteAdbAsync(string deviceId, string args, string stdin = null) {
+            return ExecuteAsync("Communicating with Android Debug Bridge (adb) ...", Adb, "-s \"" + deviceId + "\" " + args, stdin);
         }
 
         /// <summary>
