@@ -58,7 +58,7 @@ namespace Google.VisualStudio.Android.Updates
             }
 
             _latestVersionInfo =
-                UpdateUtilities.GetLatestVersionAsync(downloadedContent, service.GetExtensionOptions().UpdateChannel);
+                UpdateUtilities.GetLatestVersion(downloadedContent, service.GetExtensionOptions().UpdateChannel);
             string skippedVersion = await _skippedVersion.GetAsync();
 
             // Compared as strings. The skipped value is saved from Version.ToString as well, so

@@ -41,9 +41,9 @@ namespace Google.VisualStudio.Android.Updates
         private const string PRODUCT_NAME = "Android Game Development Extension";
 
         /// <summary>
-        /// Despite the name, this is synchronous. The bytes are decoded as UTF-8.
+        /// The bytes are decoded as UTF-8.
         /// </summary>
-        public static ExtendedVersionInfo GetLatestVersionAsync(byte[] json, UpdateChannel channel)
+        public static ExtendedVersionInfo GetLatestVersion(byte[] json, UpdateChannel channel)
         {
             return ParseAndConvert(Encoding.UTF8.GetString(json), channel);
         }
