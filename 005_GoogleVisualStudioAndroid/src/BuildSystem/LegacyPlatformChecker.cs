@@ -38,10 +38,10 @@ namespace Google.VisualStudio.Android.BuildSystem
     {
       await new LegacyPlatformChecker().DisplayBannerForLegacyProjectAsync(joinableTaskContext);
       // Check for any further events.
-      var visualStudio2017 = DteUtilities.GetDte();
+      var dte = DteUtilities.GetDte();
       // The DTE event subscription below is made from the main thread.
       await joinableTaskContext.Factory.SwitchToMainThreadAsync();
-      SolutionEventsReference = SolutionEventsReference ?? visualStudio2017.Events.SolutionEvents;
+      SolutionEventsReference = SolutionEventsReference ?? dte.Events.SolutionEvents;
       SolutionEventsReference.Opened += () =>
           joinableTaskContext.Factory.RunAsync(() =>
               new LegacyPlatformChecker().DisplayBannerForLegacyProjectAsync(joinableTaskContext)
@@ -53,15 +53,15 @@ namespace Google.VisualStudio.Android.BuildSystem
       await joinableTaskContext.Factory.SwitchToMainThreadAsync();
       // Banners from a previously checked solution are removed before the new one is inspected.
       await DisposeExistingBannersAsync();
-      var visualStudio2017 = DteUtilities.GetDte();
+      var dte = DteUtilities.GetDte();
       // Each check adds one more BeforeClosing handler. They all drain the same shared queue, and
       // draining an empty queue does nothing.
-      SolutionEventsReference = SolutionEventsReference ?? visualStudio2017.Events.SolutionEvents;
+      SolutionEventsReference = SolutionEventsReference ?? dte.Events.SolutionEvents;
       SolutionEventsReference.BeforeClosing += () =>
           joinableTaskContext.Factory.RunAsync(DisposeExistingBannersAsync)
       ;
 
-      EnvDTE.Solution solution = visualStudio2017.Solution;
+      EnvDTE.Solution solution = dte.Solution;
       // Collects platforms from the solution's configurations and from every project's
       // configurations. Distinct reports each legacy name once.
       var legacyPlatformNames = DteUtilities.GetConfigurations(solution)
@@ -147,20 +147,20 @@ namespace Google.VisualStudio.Android.BuildSystem
       {
         return false;
       }
-      var visualStudio2017 = DteUtilities.GetDte();
+      var dte = DteUtilities.GetDte();
       // All work is saved first, because project and solution files are rewritten below.
-      visualStudio2017.ExecuteCommand("File.SaveAll");
+      dte.ExecuteCommand("File.SaveAll");
       try
       {
         var vsThreadedWaitDialogFactory =
-            new ServiceProvider(((Microsoft.VisualStudio.OLE.Interop.IServiceProvider)visualStudio2017))
+            new ServiceProvider(((Microsoft.VisualStudio.OLE.Interop.IServiceProvider)dte))
                 .GetService(typeof(SVsThreadedWaitDialogFactory)) as IVsThreadedWaitDialogFactory
             ?? throw new Exception("Failed to get component model");
         using (var dialogSession = ThreadedWaitDialogHelper.StartWaitDialog(
             vsThreadedWaitDialogFactory, "Migrating legacy Android platforms...",
             new ThreadedWaitDialogProgressData("Inspecting solution...")))
         {
-          foreach (EnvDTE.Project project in visualStudio2017.Solution.Projects)
+          foreach (EnvDTE.Project project in dte.Solution.Projects)
           {
             var vsProjectConfigurationManager = project.ConfigurationManager;
             foreach (string platform in vsProjectConfigurationManager.PlatformNames as object[])
@@ -191,9 +191,9 @@ namespace Google.VisualStudio.Android.BuildSystem
               new ThreadedWaitDialogProgressData("Cleaning up solution..."));
 
           // The .sln file now refers to the new platforms, but all projects still use the old Android x64 platform.
-          visualStudio2017.ExecuteCommand("File.SaveAll");
+          dte.ExecuteCommand("File.SaveAll");
           // Delete the usage of legacy platforms in the Solution.
-          var slnFile = visualStudio2017.Solution.FullName;
+          var slnFile = dte.Solution.FullName;
           // Drops every .sln line containing "|Android ", which covers the legacy configuration
           // mappings. The file is rewritten as UTF-8.
           File.WriteAllLines(slnFile, File.ReadAllLines(slnFile).Where((line) => !line.Contains("|Android ")),
