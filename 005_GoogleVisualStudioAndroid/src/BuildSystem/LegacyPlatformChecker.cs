@@ -165,7 +165,7 @@ namespace Google.VisualStudio.Android.BuildSystem
             var vsProjectConfigurationManager = project.ConfigurationManager;
             foreach (string platform in vsProjectConfigurationManager.PlatformNames as object[])
             {
-              if (!platform.StartsWith("Android "))
+              if (!platform.StartsWith(LegacyAndroidPlatformPrefix))
               {
                 continue;
               }
