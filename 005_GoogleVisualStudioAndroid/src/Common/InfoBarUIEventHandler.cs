@@ -12,12 +12,12 @@ namespace Google.VisualStudio.Android.Common
         /// <summary>
         /// Raised with OnClosedEventArgs when the bar is closed.
         /// </summary>
-        public event EventHandler _onClosed;
+        public event EventHandler Closed;
         /// <summary>
         /// Raised with OnActionItemClickedEventArgs. The item's Text identifies which action was
         /// clicked.
         /// </summary>
-        public event EventHandler _onActionItemClicked;
+        public event EventHandler ActionItemClicked;
 
         public class OnClosedEventArgs: EventArgs
         {
@@ -37,14 +37,14 @@ namespace Google.VisualStudio.Android.Common
         {
             var args = new OnClosedEventArgs() { Element = infoBarUIElement };
 
-            _onClosed?.Invoke(this, args);
+            Closed?.Invoke(this, args);
         }
 
         public void OnActionItemClicked(IVsInfoBarUIElement infoBarUIElement, IVsInfoBarActionItem actionItem)
         {
             var args = new OnActionItemClickedEventArgs() { Element = infoBarUIElement, ActionItem = actionItem };
 
-            _onActionItemClicked(this, args);
+            ActionItemClicked(this, args);
         }
     }
 }

@@ -111,8 +111,8 @@ namespace Google.VisualStudio.Android.Common
 
             infoBarHost.AddInfoBar(infoBarUiElement);
 
-            handler._onClosed += Dismiss;
-            handler._onActionItemClicked += OnActionItemClicked;
+            handler.Closed += Dismiss;
+            handler.ActionItemClicked += OnActionItemClicked;
 
             // Disposal may come from any thread, so it switches to the main thread before
             // unadvising and removing the bar.
