@@ -93,9 +93,9 @@ namespace Google.VisualStudio.Android.Common.Cps
       // Each entry is looked up by its unique name. Entries that do not resolve, or lack the
       // "RalraLio" capability, are skipped, so the result can be empty even when startup
       // projects exist.
-      foreach (var vs in startupProjects)
+      foreach (var entry in startupProjects)
       {
-        var startupProject = vs as string;
+        var startupProject = entry as string;
         solution.GetProjectOfUniqueName(startupProject, out var hierarchy);
         if ((hierarchy != null) && hierarchy.IsCapabilityMatch("RalraLio"))
         {
