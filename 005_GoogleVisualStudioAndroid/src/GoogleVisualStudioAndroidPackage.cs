@@ -33,7 +33,7 @@ namespace Google.VisualStudio.Android
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true, AllowsBackgroundLoading = true)]
     [InstalledProductRegistration("Android Game Development Extension",
-        "Builds, deploys, debugs and profiles native Android games.", "25.1.101")]
+        "Builds, deploys, debugs and profiles native Android games.", Constants.Version)]
     [Guid(VsctIds.AndroidCommandSetString)]
     [ProvideMenuResource("Menus.ctmenu", 1)]
     [ProvideAutoLoad(VSConstants.UICONTEXT.ShellInitialized_string, PackageAutoLoadFlags.BackgroundLoad)]

@@ -84,9 +84,9 @@ namespace Google.VisualStudio.Android.Commands
       var javaVersionForAgde = await JavaUtilities.GetJavaVersionAsync(JavaUtilities.GetJavaHomeForAgde());
       var javaVersionForGradle = await JavaUtilities.GetJavaVersionAsync(JavaUtilities.GetJavaHomeForGradle());
       var visualStudioVersion = await VisualStudioVersion.GetVersionAsync(ThreadHelper.JoinableTaskFactory);
-      // This literal is reported as the extension version.
+      // Reported as the extension version.
       url_ = new FeedbackUrl(
-          "25.1.101",
+          Constants.Version,
           visualStudioVersion,
           RuntimeInformation.FrameworkDescription,
           javaVersionForAgde,

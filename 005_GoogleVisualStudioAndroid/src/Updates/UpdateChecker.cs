@@ -42,7 +42,7 @@ namespace Google.VisualStudio.Android.Updates
         {
             // Must equal the build value sent in the query string. Otherwise the comparison below
             // and the analytics disagree.
-            _currentVersion = Version.Parse("25.1.101");
+            _currentVersion = Version.Parse(Constants.Version);
             _skippedVersion = new SkippedVersion(taskContext.Factory);
         }
 
@@ -99,7 +99,7 @@ namespace Google.VisualStudio.Android.Updates
                 .ToString();
             // Each value is escaped separately. The "Windows-" prefix is outside the escaping.
             return $"{url}?uid={Uri.EscapeDataString(AnalyticsSettings.Anonymized(usageIdentifier))}" +
-                   $"&build={Uri.EscapeDataString("25.1.101")}" +
+                   $"&build={Uri.EscapeDataString(Constants.Version)}" +
                    $"&vma={Uri.EscapeDataString((await JavaUtilities.GetJavaVersionAsync(JavaUtilities.GetJavaHomeForAgde())).ToString())}" +
                    $"&os=Windows-{Uri.EscapeDataString(Environment.OSVersion.Version.ToString())}" +
                    $"&vs_version={Uri.EscapeDataString(await VisualStudioVersion.GetVersionAsync(taskContext.Factory))}";
