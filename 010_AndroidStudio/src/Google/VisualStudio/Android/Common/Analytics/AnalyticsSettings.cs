@@ -264,25 +264,26 @@ namespace Google.VisualStudio.Android.Common.Analytics
             [JsonProperty("saltSkew", DefaultValueHandling = DefaultValueHandling.Populate)]
             public int SaltSkew = AnalyticsSettings.SALT_SKEW_NOT_INITIALIZED;
 
-            internal static StudioAnalyticsSettingsData LoadFromDisk(string androidSdkHome)
+            internal static StudioAnalyticsSettingsData LoadFromDisk(string androidSdkHome) =>
+                LoadFromDisk(androidSdkHome, out _);
+
+            /// <param name="text">The file's text as read, or "" when there is no file or it can't be read.</param>
+            private static StudioAnalyticsSettingsData LoadFromDisk(string androidSdkHome, out string text)
             {
+                text = "";
                 var settingsPath = androidSdkHome.Resolve("analytics.settings");
                 try
                 {
                     if (File.Exists(settingsPath))
                     {
-                        var settings = JsonConvert.DeserializeObject<StudioAnalyticsSettingsData>(FileUtilities.ReadAllText(settingsPath));
+                        text = FileUtilities.ReadAllText(settingsPath);
+                        var settings = JsonConvert.DeserializeObject<StudioAnalyticsSettingsData>(text);
                         // A file without a user id, or with an uninitialized salt skew, counts as
                         // absent.
                         return settings != null && settings.IsValid() ? settings : null;
                     }
                 }
-                catch (IOException)
-                {
-                    // The caller then writes a new file.
-                    LogManager.GetLogger().Warning("Could not read " + settingsPath + ". Will create a new settings file from scratch.");
-                }
-                catch (JsonException)
+                catch (Exception e) when (e is IOException || e is JsonException)
                 {
                     // The caller then writes a new file.
                     LogManager.GetLogger().Warning("Could not read " + settingsPath + ". Will create a new settings file from scratch.");
@@ -306,33 +307,28 @@ namespace Google.VisualStudio.Android.Common.Analytics
                         }
 
                         var json = JObject.FromObject(this);
-                        var existingText = "";
-                        if (File.Exists(settingsPath))
+                        // Null for a missing, empty, unparsable or invalid file.
+                        var existing = LoadFromDisk(androidSdkHome, out var existingText);
+                        if (existing != null)
                         {
-                            existingText = FileUtilities.ReadAllText(settingsPath);
-                            // Null for an empty, unparsable or invalid file.
-                            var existing = LoadFromDisk(androidSdkHome);
-                            if (existing != null)
+                            var existingJson = JObject.Parse(existingText);
+                            // Same period: adopt the salt already on disk, so everything
+                            // writing during the period hashes with one salt.
+                            if (existing.SaltSkew == SaltSkew)
                             {
-                                var existingJson = JObject.Parse(existingText);
-                                // Same period: adopt the salt already on disk, so everything
-                                // writing during the period hashes with one salt.
-                                if (existing.SaltSkew == SaltSkew)
-                                {
-                                    SaltValue = existing.SaltValue;
-                                    json = JObject.FromObject(this);
-                                }
+                                SaltValue = existing.SaltValue;
+                                json = JObject.FromObject(this);
+                            }
 
-                                // Merging keeps keys this class does not know and overwrites the
-                                // ones it does.
-                                existingJson.Merge(json);
-                                json = existingJson;
-                            }
-                            else
-                            {
-                                // An invalid file is overwritten whole rather than merged.
-                                existingText = "";
-                            }
+                            // Merging keeps keys this class does not know and overwrites the
+                            // ones it does.
+                            existingJson.Merge(json);
+                            json = existingJson;
+                        }
+                        else
+                        {
+                            // An invalid file is overwritten whole rather than merged.
+                            existingText = "";
                         }
 
                         var newText = JsonConvert.SerializeObject(json);
