@@ -286,15 +286,11 @@ namespace Google.VisualStudio.Android.Common.Analytics
                     AnalyticsSettings.UpdateAnalyticsSettingsClockSkew(response.Headers.Date.Value);
                 }
             }
-            catch (HttpRequestException ex)
+            // A timeout ends the post with TaskCanceledException.
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException)
             {
                 Interlocked.Increment(ref _failedConnections);
-                throw new PublishingServerException(null, ex);
-            }
-            catch (TaskCanceledException)
-            {
-                Interlocked.Increment(ref _failedConnections);
-                throw new PublishingServerException(null, null);
+                throw new PublishingServerException(null, ex as HttpRequestException);
             }
 
             // The counters are cleared only after a success status code.
