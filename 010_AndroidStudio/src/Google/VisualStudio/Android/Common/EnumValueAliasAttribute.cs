@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 
 namespace Google.VisualStudio.Android.Common
@@ -43,15 +42,12 @@ namespace Google.VisualStudio.Android.Common
         public static T ConvertTo<T>(this Enum value) where T : struct, Enum
         {
             var name = Enum.GetName(value.GetType(), value);
-            var target = name == null
-                ? null
-                : Enum.GetNames(typeof(T)).FirstOrDefault(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
-            if (target == null)
+            if (name == null || !Enum.TryParse(name, true, out T target))
             {
                 throw new ArgumentException($"{value.GetType().Name}.{value} has no counterpart in {typeof(T).Name}.");
             }
 
-            return (T)Enum.Parse(typeof(T), target);
+            return target;
         }
     }
 }
