@@ -130,11 +130,11 @@ namespace Google.GameTools {
       baseOptions.Add("-Dprofiler.task.based.ux=false");
 
       var agdeService = Package.GetGlobalService(typeof(AgdeService)) as AgdeService;
-      // useLegacyAdb is true only when UseAdbLib is No. The two branches set the three ddmlib
+      // useAdbLib is false only when UseAdbLib is No. The two branches set the three ddmlib
       // migration flags to opposite values.
-      bool useLegacyAdb = agdeService.GetExtensionOptions().UseAdbLib == UseAdbLib.No;
-      _logger.Info($"Launching game tools with useAdbLib={!useLegacyAdb}");
-      if (!useLegacyAdb) {
+      bool useAdbLib = agdeService.GetExtensionOptions().UseAdbLib != UseAdbLib.No;
+      _logger.Info($"Launching game tools with useAdbLib={useAdbLib}");
+      if (useAdbLib) {
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.clientmanager=true");
         baseOptions.Add("-Drundebug.adblib.migration.ddmlib.idevicemanager=true");
         baseOptions.Add("-Dprocessnamemonitor.processnamemonitor.adblib.enable=true");
