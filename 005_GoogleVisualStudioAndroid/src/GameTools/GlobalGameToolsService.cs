@@ -71,10 +71,6 @@ namespace Google.VisualStudio.Android.GameTools
                 {
                     _projectId = null;
                     _windowIds.Clear();
-                }
-
-                if (_projectId == null)
-                {
                     var project = await _client.CreateProjectAsync(ProjectName, FileUtilities.GetGameToolsSettingDir(), cancellationToken);
                     _serverProcess = _client.GameToolsProcess;
                     _projectId = project.Id;
