@@ -55,6 +55,14 @@ namespace Google.VisualStudio.Android.Tests
             Assert.Equal(Session(), copy.DebugEventMetricReporter.DebugEvent);
         }
 
+        /// <summary>A factory over a project with these properties, its parts composed through MEF.</summary>
+        private static DebugOptionsFactory FactoryThroughMef(Dictionary<string, string> properties)
+        {
+            var container = new CompositionContainer(new TypeCatalog(typeof(AndroidConfiguredProject), typeof(ProjectProperties)));
+            container.ComposeExportedValue(new ConfiguredProject(new UnconfiguredProject("game.vcxproj", null), properties));
+            return new DebugOptionsFactory(container.GetExportedValue<AndroidConfiguredProject>());
+        }
+
         [Fact]
         public async Task DebugOptionsComeFromTheProjectThroughMef()
         {
@@ -63,9 +71,7 @@ namespace Google.VisualStudio.Android.Tests
                 {"TargetDir", @"C:\game\arm64\Debug\"}, {"Configuration", "Debug"}, {"PlatformTarget", "arm64-v8a"},
                 {"AndroidJdb", @"C:\jdk\bin\jdb.exe"},
             };
-            var container = new CompositionContainer(new TypeCatalog(typeof(AndroidConfiguredProject), typeof(ProjectProperties)));
-            container.ComposeExportedValue(new ConfiguredProject(new UnconfiguredProject("game.vcxproj", null), properties));
-            var factory = new DebugOptionsFactory(container.GetExportedValue<AndroidConfiguredProject>());
+            var factory = FactoryThroughMef(properties);
             var device = new Google.DeployService.DeviceInfo("R5CT", Google.DeployService.DeviceStatus.Device, "p", "m", "d",
                 "1", null, new[] {"arm64-v8a"});
 
@@ -77,9 +83,7 @@ namespace Google.VisualStudio.Android.Tests
             Assert.Equal(("Debug", "arm64-v8a", @"C:\jdk\bin\jdb.exe"), (options.Variant, options.Abi, options.JdbExe));
 
             properties["AndroidSymbolDirectories"] = @"C:\a;;C:\b;";
-            container = new CompositionContainer(new TypeCatalog(typeof(AndroidConfiguredProject), typeof(ProjectProperties)));
-            container.ComposeExportedValue(new ConfiguredProject(new UnconfiguredProject("game.vcxproj", null), properties));
-            options = await new DebugOptionsFactory(container.GetExportedValue<AndroidConfiguredProject>())
+            options = await FactoryThroughMef(properties)
                 .CreateAsync(device, "", "com.example.game", true, null, DateTimeOffset.Now);
             Assert.Equal(new[] {@"C:\a", @"C:\b"}, options.SymbolDirectories);
         }
