@@ -61,11 +61,11 @@ namespace Google.Build.CPPTasks.Android {
               outputFile,
               outputFiles,
               inputFiles,
-              commandProperties: command.PropertyValues,
+              properties: command.PropertyValues,
               command: pathToTool.FullPath().ToForwardSlash() + " " + "--rsp-quoting=windows @$out.rsp",
               responseFile: "$out.rsp",
               responseFileContent: responseFileCommands,
-              extraNinjaDependencies: extraNinjaDependencies);
+              orderOnlyDependencies: extraNinjaDependencies);
         } else {
           var description = $"Building object $out [{nameof(GenerateNinjaClangAssemble)}]";
           var outputFile = ComputeFinalOutputFileName(source);
@@ -77,9 +77,9 @@ namespace Google.Build.CPPTasks.Android {
               outputFile,
               outputFiles,
               inputFiles,
-              commandProperties: command.PropertyValues,
+              properties: command.PropertyValues,
               command: pathToTool.FullPath().ToForwardSlash() + " " + responseFileCommands,
-              extraNinjaDependencies: extraNinjaDependencies);
+              orderOnlyDependencies: extraNinjaDependencies);
         }
       }).ToArray();
       return 0;

@@ -82,13 +82,13 @@ namespace Google.Build.CPPTasks.Android {
               outputFile,
               outputFiles,
               inputFiles,
-              commandProperties: command.PropertyValues,
+              properties: command.PropertyValues,
               command: wrapperPrefix + pathToTool.FullPath().ToForwardSlash() + " " + "--rsp-quoting=windows @$out.rsp",
               responseFile: "$out.rsp",
               responseFileContent: flags,
-              depsType: "gcc",
+              deps: "gcc",
               depFile: "$out.d",
-              extraNinjaDependencies: extraNinjaDependencies);
+              orderOnlyDependencies: extraNinjaDependencies);
         } else {
           var description = $"Building C/C++ {targetType} $out [{nameof(GenerateNinjaClangCompile)}]";
           var outputFile = ComputeFinalOutputFileName(source);
@@ -100,11 +100,11 @@ namespace Google.Build.CPPTasks.Android {
               outputFile,
               outputFiles,
               inputFiles,
-              commandProperties: command.PropertyValues,
+              properties: command.PropertyValues,
               command: wrapperPrefix + pathToTool.FullPath().ToForwardSlash() + " " + flags,
-              depsType: "gcc",
+              deps: "gcc",
               depFile: "$out.d",
-              extraNinjaDependencies: extraNinjaDependencies);
+              orderOnlyDependencies: extraNinjaDependencies);
         }
       }).ToArray();
 

@@ -79,24 +79,24 @@ namespace Google.Build.CPPTasks.Android {
               NinjaBuildCommand.CreateNinjaModelTaskItem(
                     description: $"Linking C/C++ shared library $out [{nameof(GenerateNinjaClangLink)}]",
                     output: OutputFile,
-                    outputs: new List<string>(),
+                    implicitOutputs: new List<string>(),
                     inputs: command.InputFileValues.ToList(),
-                    commandProperties: command.PropertyValues,
+                    properties: command.PropertyValues,
                     command: pathToTool.FullPath().ToForwardSlash() + " " + "--rsp-quoting=windows @$out.rsp",
                     responseFile: "$out.rsp",
                     responseFileContent: responseFileCommands,
-                    extraNinjaDependencies: ExtraNinjaDependencies.ToList())
+                    orderOnlyDependencies: ExtraNinjaDependencies.ToList())
         };
       } else {
         this.Commands = new ITaskItem[] {
               NinjaBuildCommand.CreateNinjaModelTaskItem(
                     description: $"Linking C/C++ shared library $out [{nameof(GenerateNinjaClangLink)}]",
                     output: OutputFile,
-                    outputs: new List<string>(),
+                    implicitOutputs: new List<string>(),
                     inputs: command.InputFileValues.ToList(),
-                    commandProperties: command.PropertyValues,
+                    properties: command.PropertyValues,
                     command: pathToTool.FullPath().ToForwardSlash() + " " + responseFileCommands,
-                    extraNinjaDependencies: ExtraNinjaDependencies.ToList()),
+                    orderOnlyDependencies: ExtraNinjaDependencies.ToList()),
         };
       }
       return 0;

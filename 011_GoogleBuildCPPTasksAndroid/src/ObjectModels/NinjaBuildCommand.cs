@@ -246,17 +246,5 @@ namespace Google.Build.CPPTasks.Android.ObjectModels
             taskItem.SetMetadata("Ninja", ninjaBuildCommand.ToString());
             return taskItem;
         }
-
-        /// <summary>
-        /// <see cref="CreateNinjaModelTaskItem(string, string, List{string}, List{string}, Dictionary{string, string}, string, string, string, bool, bool, string, string, string, List{string}, string)"/>
-        /// under the names the clang generators use: outputs are the implicit outputs, commandProperties the
-        /// properties, depsType the deps and extraNinjaDependencies the order-only dependencies.
-        /// </summary>
-        public static ITaskItem CreateNinjaModelTaskItem(string description, string output, List<string> outputs,
-            List<string> inputs, Dictionary<string, string> commandProperties, string command, string responseFile = null,
-            string responseFileContent = null, string depsType = null, string depFile = null,
-            List<string> extraNinjaDependencies = null) =>
-            CreateNinjaModelTaskItem(description, output, outputs, inputs, commandProperties, command, responseFile,
-                responseFileContent, deps: depsType, depFile: depFile, orderOnlyDependencies: extraNinjaDependencies);
     }
 }
