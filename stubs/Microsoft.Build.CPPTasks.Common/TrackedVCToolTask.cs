@@ -112,9 +112,7 @@ namespace Microsoft.Build.CPPTasks
             {
                 return true;
             }
-            var read = inputs.TryGetValue(marker, out var files)
-                ? files.Keys
-                : sources.Select(s => Path.GetFullPath(s.ItemSpec));
+            var read = inputs.TryGetValue(marker, out var files) ? files.Keys : Enumerable.Empty<string>();
             var newestInput = DateTime.MinValue;
             foreach (var file in read.Concat(sources.Select(s => Path.GetFullPath(s.ItemSpec))))
             {
