@@ -28,9 +28,12 @@ namespace Google.VisualStudio.Android.Logcat
             await ThreadHelper.JoinableTaskFactory.SwitchToMainThreadAsync();
 
             // The previous run is canceled and awaited before the new one starts, so it has torn
-            // down its pane and process first. Any exception from that run is dropped.
+            // down its pane and process first. Any exception from that run is dropped. The new
+            // source is set before the wait, so a call that comes in meanwhile cancels this one's
+            // source rather than the disposed one.
             _previousTaskCancellationSource.Cancel();
             _previousTaskCancellationSource.Dispose();
+            var cancellationSource = _previousTaskCancellationSource = new CancellationTokenSource();
             try
             {
                 await _previousTask;
@@ -40,7 +43,12 @@ namespace Google.VisualStudio.Android.Logcat
                 // Intentionally left empty.
             }
 
-            _previousTaskCancellationSource = new CancellationTokenSource();
+            // A later call came in during the wait and starts its run instead of this one.
+            if (cancellationSource != _previousTaskCancellationSource)
+            {
+                return;
+            }
+
             // The wait for the app's process gives up after 60 seconds.
             _previousTaskCancellationSource.CancelAfter(TimeSpan.FromSeconds(60));
 
